@@ -1,36 +1,8 @@
 using System.Runtime.CompilerServices;
 using System.Security;
-using ASCoreLib;
 
 internal partial class Module1
 {
-    /// <summary>
-    /// Overloaded with the char* form below; both take the target string first and return an
-    /// AstString pointer. The Set*Key helpers that store string keys use this form.
-    /// </summary>
-    [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity()]
-    internal unsafe static extern AstString* bebj(AstString* p0, AstString* p1);
-
-    /// <summary>
-    /// Takes and returns a plain int. Every Invalidate*Cache helper passes it the connection's DSN
-    /// index and treats a result below 2 as "no cache to reset".
-    /// </summary>
-    [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity()]
-    internal static extern int becy(int p0);
-
-    /// <summary>
-    /// Same name as the AstString* overload, so the compiler picks by the second argument: pass a
-    /// char* to reach this one, an AstString* to reach the other.
-    /// </summary>
-    [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity()]
-    internal unsafe static extern AstString* bebj(AstString* p0, char* p1);
-
-    /// <summary>
-    /// Receives the table enum and the cache index chosen by the Invalidate*Cache helpers. A
-    /// negative index reaches it only when the DSN kind is neither native SQL client nor ODBC.
-    /// </summary>
-    [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity()]
-    internal static extern void begf(ASRepositoryProxyMan.eTables p0, int p1);
     internal unsafe static StructInfoMarshal* AssignInfoMarshal(StructInfoMarshal* target, StructInfoMarshal* source)
     {
         return target;
@@ -1087,7 +1059,7 @@ internal partial class Module1
     /// <summary>
     /// -1 on any null pointer.
     /// </summary>
-    internal unsafe static int CompareMaterialConversionKeys(void* x1, void* x2)
+    internal unsafe static int CompareMaterialConversionKeys2(void* x1, void* x2)
     {
         if( ((x1 != null) && (x2 != null)))
         {

@@ -2,31 +2,10 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using ASDataObjects;
-using ASDataObjects._Internal;
 using ASRepository;
 
 internal partial class Module1
 {
-    // ---- Native imports ---------------------------------------------------
-
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe AstString* bebj(AstString* p0, AstString* p1);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern int becy(int p0);
-
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe AstString* bebj(AstString* p0, char* p1);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern void begf(ASRepositoryProxyMan.eTables p0, int p1);
-
     // ---- Native dispatch helpers: ObjectStructure -------------------------
 
     internal static unsafe void WriteObjectStructureKey(int* key, StructObjectStructure* structure)
@@ -264,7 +243,7 @@ internal partial class Module1
         *(int*)structure = *key;
     }
 
-    internal static unsafe int CompareObjectTypeKeys(void* x1, void* x2)
+    internal static unsafe int CompareObjectTypeKeys2(void* x1, void* x2)
     {
         if (x1 != null && x2 != null)
         {

@@ -1128,8 +1128,8 @@ internal partial class Module1
 
 	internal static unsafe int CompareScrewDiameterKeys(void *x1, void *x2 ) 
 	{
-		// Double keys are compared through compareValues. An exact match is needed for a 0 result,
-		// so 12.0 and 12.000001 are ordered apart.
+		// Double keys are compared through compareValues, within its tolerance, so 12.0 and
+		// 12.000001 compare as equal.
 		if(x1 != null && x2 != null)
 			return compareValues((double*)x1, (double*)x2);
 		return -1;

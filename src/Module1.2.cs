@@ -5,24 +5,38 @@ using System.Security;
 internal partial class Module1
 {
     /// <summary>
-    /// The two bebj overloads differ only in the second argument, AstString* or char*, so the
-    /// pointer type picks the overload.
+    /// The cache slot of a data source index: data source i caches in slot i.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, EntryPoint = ""), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe AstString* bebj(AstString* p0, AstString* p1);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern int becy(int p0);
-
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, EntryPoint = ""), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe AstString* bebj(AstString* p0, char* p1);
+    internal static int becy(int p0)
+    {
+        return p0;
+    }
 
     /// <summary>
     /// The table identifier is passed first and the cache index second; the Invalidate methods
-    /// below depend on this order.
+    /// below depend on this order. A cache index of 0 or more bumps that slot's generation, growing
+    /// the table's slot list to reach it; a negative one bumps every slot of the table.
     /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern void begf(ASRepositoryProxyMan.eTables p0, int p1);
+    internal static void begf(ASRepositoryProxyMan.eTables p0, int p1)
+    {
+        System.Collections.Generic.List<int> slots = CacheSlots(p0);
+        if (p1 < 0)
+        {
+            for (int i = 0; i < slots.Count; i++)
+            {
+                slots[i]++;
+            }
+
+            return;
+        }
+
+        while (slots.Count <= p1)
+        {
+            slots.Add(0);
+        }
+
+        slots[p1]++;
+    }
 
     /// <summary>
     /// The key is an int stored in the first four bytes of the structure. Only those four bytes are

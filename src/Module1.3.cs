@@ -4,39 +4,6 @@ using ASRepository;
 
 internal partial class Module1
 {
-    /// <summary>
-    /// The first argument is the destination string and the result is a pointer of the same type.
-    /// The Write*Key methods below ignore that result and rely on the destination argument alone.
-    /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe AstString* bebj(AstString* p0, AstString* p1);
-
-    /// <summary>
-    /// This takes a data source index cast to int. Its result is compared against 2 in every
-    /// Invalidate*Cache method in this file.
-    /// </summary>
-    [DllImport("", PreserveSig = true, CallingConvention = CallingConvention.Cdecl)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern int becy(int p0);
-
-    /// <summary>
-    /// This overload takes a raw char pointer as the second argument instead of an AstString.
-    /// Overload resolution picks it only when the caller passes a char*, and none of the key
-    /// writers in this file do.
-    /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe AstString* bebj(AstString* p0, char* p1);
-
-    /// <summary>
-    /// This is called with a table identifier and a cache index. Every Invalidate*Cache method
-    /// funnels into it, and each passes a different eTables member.
-    /// </summary>
-    [DllImport("", PreserveSig = true, CallingConvention = CallingConvention.Cdecl)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern void begf(ASRepositoryProxyMan.eTables p0, int p1);
-
     internal static unsafe int FindConnectionProfileRow(
         Block16Slot26* a,
         DataRow* row,

@@ -3,33 +3,10 @@ using System.Runtime.InteropServices;
 using System.Security;
 using ASDataObjects;
 using ASRepository;
-using ASRepository.Common.APIHelper;
-using MECH;
-using ASDataObjects.Common.Transfer.Out;
-using static ASDataObjects.Common.AstHelpers.Utilities;
-using static ASDataObjects.AstDSNDefinitions;
 using ASRepositoryProxyMan;
 
 internal partial class Module1
 {
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe AstString* bebj(AstString* p0, AstString* p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern int becy(int p0);
-
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe AstString* bebj(AstString* p0, char* p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern void begf(ASRepositoryProxyMan.eTables p0, int p1);
-
     /// <summary>
     /// Refreshes the cross bar cache. A zero or positive cacheIdx is passed to begf unchanged. A
     /// negative cacheIdx asks for the index to be worked out from the active connection. Every

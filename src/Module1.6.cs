@@ -4,20 +4,6 @@ using System.Security;
 internal partial class Module1
 {
     /// <summary>
-    /// Native entry point with no managed body. SuppressUnmanagedCodeSecurity skips the per-call
-    /// security stack walk, so callers must not pass it untrusted input without checking it first.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity()]
-    internal static extern int becy(int p0);
-    /// <summary>
-    /// Native entry point that takes a table id and an index. Every Refresh*Cache method ends here,
-    /// so its index argument is whatever those methods settle on, including a negative one.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity()]
-    internal static extern void begf(ASRepositoryProxyMan.eTables p0, int p1);
-    /// <summary>
     /// Always returns first and never reads second, so second may be null. Callers that expect a
     /// merge or a choice between the two get first unchanged.
     /// </summary>

@@ -7,33 +7,6 @@ using System.Security;
 internal partial class Module1
 {
     /// <summary>
-    /// Two overloads share the name bebj and differ only in the second argument, an AstString
-    /// pointer or a raw char pointer. Overload resolution picks the entry by the static type of
-    /// that pointer.
-    /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe AstString* bebj(AstString* p0, AstString* p1);
-    /// <summary>
-    /// becy is given the DSN index cast to int. Its int result is used as the effective cache index
-    /// in every Clear*Cache method below.
-    /// </summary>
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    internal static extern int becy(int p0);
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe AstString* bebj(AstString* p0, char* p1);
-    /// <summary>
-    /// begf takes a table selector and an index. Each Clear*Cache method calls it with its own
-    /// eTables member, and the index passes through unchanged.
-    /// </summary>
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    internal static extern void begf(ASRepositoryProxyMan.eTables p0, int p1);
-    /// <summary>
     /// The ReadRecord, WriteRecord and DescribeColumns overloads are picked by the NativeRecord
     /// type. This one returns 0 and never touches record, row or result, so result is left as the
     /// caller passed it.

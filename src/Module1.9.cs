@@ -8,22 +8,6 @@ using System.Security;
 internal partial class Module1
 {
     /// <summary>
-    /// Two overloads share this entry point. This one takes the second argument as another
-    /// AstString pointer.
-    /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal extern unsafe static AstString* bebj(AstString* p0, AstString* p1);
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal extern static int becy(int p0);
-    /// <summary>
-    /// This overload of the same entry point takes the second argument as a raw char pointer
-    /// instead of an AstString.
-    /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal extern unsafe static AstString* bebj(AstString* p0, char* p1);
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal extern static void begf(ASRepositoryProxyMan.eTables p0, int p1);
-    /// <summary>
     /// Stores a string key into a DSTV names record. The record pointer is cast to AstString*, so
     /// the key string must stay the first member of StructDSTVNames. Moving it would write into
     /// whatever field lands at offset zero.
@@ -119,7 +103,7 @@ internal partial class Module1
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
                 // The data source index is mapped to a cache index through becy.
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // Below 2, the table's cache is taken as not yet existing, and nothing is
                 // notified. For example, becy returning 1 ends the method here, while 2 or more
                 // goes on to begf.
@@ -215,7 +199,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // A cache index of 0 or 1 means no notification for this table.
                 if (actualCacheTouse < 2)
                     return;
@@ -300,7 +284,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // A cache index below 2 on SQL Server means the table's cache does not exist yet,
                 // so the method returns silently.
                 if (actualCacheTouse < 2)
@@ -385,7 +369,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // Returns before notifying when the SQL Server cache index is 0 or 1.
                 if (actualCacheTouse < 2)
                     return;
@@ -470,7 +454,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // Cache index below 2 means no notification.
                 if (actualCacheTouse < 2)
                     return;
@@ -552,7 +536,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // The method stops here when the resolved SQL Server cache index is 0 or 1.
                 if (actualCacheTouse < 2)
                     return;
@@ -637,7 +621,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // No notification below cache index 2.
                 if (actualCacheTouse < 2)
                     return;
@@ -711,7 +695,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // The method returns without notifying when the SQL Server cache index is below 2.
                 if (actualCacheTouse < 2)
                     return;
@@ -791,7 +775,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // A cache index of 0 or 1 means nothing is notified.
                 if (actualCacheTouse < 2)
                     return;
@@ -875,7 +859,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // Stops here below cache index 2 on SQL Server.
                 if (actualCacheTouse < 2)
                     return;
@@ -956,7 +940,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // No notification when the resolved index is below 2.
                 if (actualCacheTouse < 2)
                     return;
@@ -1036,7 +1020,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // A cache index of 0 or 1 stops notification.
                 if (actualCacheTouse < 2)
                     return;
@@ -1120,7 +1104,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // No notification below cache index 2.
                 if (actualCacheTouse < 2)
                     return;
@@ -1204,7 +1188,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // Stops here when the SQL Server cache index is 0 or 1.
                 if (actualCacheTouse < 2)
                     return;
@@ -1288,7 +1272,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // No notification below cache index 2.
                 if (actualCacheTouse < 2)
                     return;
@@ -1372,7 +1356,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
             {
-                actualCacheTouse = becy(GetDsnIndex(GetDsnManager()));
+                actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // The method returns without notifying when the SQL Server cache index is below 2.
                 if (actualCacheTouse < 2)
                     return;

@@ -57,8 +57,9 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void delete(void* memory, void* size)
+    internal static unsafe void delete(void* memory, ulong size)
     {
+        System.Runtime.InteropServices.NativeMemory.Free(memory);
     }
 
     internal static unsafe int OpenTableByName(DwgDataManagerDefaultImpl* manager, AstString* tableName, DSCDwgTable** pTable)
@@ -349,7 +350,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetCellWithFallback(AstDSNDefinitions.eIndex givenDSNIndex, AstDSNDefinitions.DsnKind givenDBIndex, AstString* p_Tablename, AstString* p_ColumnName, AstCellData* p_Key, int iColumn, AstCellData* cell)
     {
-        if (afbh(afig(GetDsnManager()), AstDSNDefinitions.DsnKind.DSN_PROFILE, p_Tablename, p_ColumnName, p_Key, iColumn, cell) == 0)
+        if (afbh(GetDsnIndex(GetDsnManager()), AstDSNDefinitions.DsnKind.DSN_PROFILE, p_Tablename, p_ColumnName, p_Key, iColumn, cell) == 0)
         {
             return afbh(givenDSNIndex, givenDBIndex, p_Tablename, p_ColumnName, p_Key, iColumn, cell);
         }

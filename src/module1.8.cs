@@ -4,22 +4,6 @@ using System.Runtime.CompilerServices;
 internal partial class Module1 {
 
   #region CacheAccessors
-  /// <summary>
-  /// begf and becy have no managed body. MethodImplOptions.Unmanaged binds them to native code in
-  /// the same mixed assembly. PreserveSig means the native return value is passed back as is, with
-  /// no HRESULT translation.
-  /// </summary>
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  [System.Security.SuppressUnmanagedCodeSecurity()]
-  internal static extern void begf(ASRepositoryProxyMan.eTables tab, int cacheIdx);
-
-  /// <summary>
-  /// becy takes the server index as a plain int and returns a cache slot. The Refresh methods treat
-  /// any result below 2 as "no refresh".
-  /// </summary>
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  [System.Security.SuppressUnmanagedCodeSecurity()]
-  internal static extern int becy(int serverType);
 
   #region Cache :void IASRepository.DetObjSelectionStrategy()
 

@@ -1,28 +1,12 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
+using static Module1;
 
 namespace ASRepositoryProxy
 {
 	internal partial class Module1
 	{
-		/// <summary>
-		/// Native string comparer. It uses Cdecl with SetLastError, so after a call the native
-		/// error code can be read from Marshal.GetLastWin32Error. Security stack walks are
-		/// suppressed for the call.
-		/// </summary>
-		[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
-		[MethodImpl(MethodImplOptions.Unmanaged)]
-		[SuppressUnmanagedCodeSecurity]
-		internal static extern unsafe int CompareAstStrings(AstString* left, AstString* right);
-
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		[SuppressUnmanagedCodeSecurity]
-		internal static extern int becy(int value);
-
-		[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-		[SuppressUnmanagedCodeSecurity]
-		internal static extern void begf(ASRepositoryProxyMan.eTables table, int index);
 		/// <summary>
 		/// Clears the cached DET_VW_DIM_REQUEST_GROUP data, even though the method is named for dim
 		/// point types. The cache slot comes from cacheIdx, or from the data source when cacheIdx
@@ -799,8 +783,7 @@ namespace ASRepositoryProxy
 			{
 				return -1;
 			}
-			// Both pointers must point to valid AstString values. The native side reads them
-			// through the Cdecl import declared at the top.
+			// Both pointers must point to valid AstString values.
 			return CompareAstStrings((AstString*)x1, (AstString*)x2);
 		}
 		/// <summary>

@@ -1,0 +1,2 @@
+global using AstDSNDefinitions;
+global using static AstCore;
