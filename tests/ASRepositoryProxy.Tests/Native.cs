@@ -1,3 +1,4 @@
+global using AstDSNDefinitions;
 using System.Runtime.InteropServices;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
