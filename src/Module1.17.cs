@@ -15,8 +15,11 @@ internal partial class Module1
     /// <summary>
     /// Per table, the generation of its cached copy in each cache slot.
     /// </summary>
-    internal static readonly Dictionary<ASRepositoryProxyMan.eTables, List<int>> tableCache = new Dictionary<ASRepositoryProxyMan.eTables, List<int>>();
+    private static readonly Dictionary<ASRepositoryProxyMan.eTables, List<int>> tableCache = new Dictionary<ASRepositoryProxyMan.eTables, List<int>>();
 
+    /// <summary>
+    /// The table's slot list, empty when the table was never cached.
+    /// </summary>
     internal static List<int> CacheSlots(ASRepositoryProxyMan.eTables table)
     {
         if (!tableCache.TryGetValue(table, out List<int> slots))
@@ -28,6 +31,9 @@ internal partial class Module1
         return slots;
     }
 
+    /// <summary>
+    /// Every member of eTables and every table cached so far.
+    /// </summary>
     private static IEnumerable<ASRepositoryProxyMan.eTables> AllTables()
     {
         HashSet<ASRepositoryProxyMan.eTables> tables = new HashSet<ASRepositoryProxyMan.eTables>(tableCache.Keys);

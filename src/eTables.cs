@@ -1,8 +1,8 @@
 namespace ASRepositoryProxyMan
 {
     /// <summary>
-    /// The cached tables. A member whose name holds a number has that number as its value;
-    /// the others count up from 1000.
+    /// The cached tables. A member has the number that its name, or the name of the
+    /// InvalidateCacheTable function that refreshes it, holds; the others count up from 1000.
     /// </summary>
     internal enum eTables
     {

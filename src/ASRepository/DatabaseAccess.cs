@@ -22,20 +22,27 @@ namespace ASRepository
 
         private static readonly Dictionary<eDatabase, Dictionary<string, DataTable>> Cache = new Dictionary<eDatabase, Dictionary<string, DataTable>>();
 
+        private static Dictionary<eDatabase, string> paths;
+
         /// <summary>
-        /// The database files the settings name, by database number.
+        /// The database files the settings name, by database number; the settings are read once.
         /// </summary>
         internal static Dictionary<eDatabase, string> databasePaths()
         {
-            string settings = Path.Combine(AppContext.BaseDirectory, SettingsFile);
-            Dictionary<eDatabase, string> paths = new Dictionary<eDatabase, string>();
-            foreach (string line in File.ReadAllLines(settings))
+            if (paths == null)
             {
-                string[] parts = line.Split('=', 2, StringSplitOptions.TrimEntries);
-                if (parts.Length == 2 && !line.TrimStart().StartsWith('#'))
+                string settings = Path.Combine(AppContext.BaseDirectory, SettingsFile);
+                Dictionary<eDatabase, string> read = new Dictionary<eDatabase, string>();
+                foreach (string line in File.ReadAllLines(settings))
                 {
-                    paths[(eDatabase)int.Parse(parts[0], CultureInfo.InvariantCulture)] = Path.Combine(Path.GetDirectoryName(settings), parts[1]);
+                    string[] parts = line.Split('=', 2, StringSplitOptions.TrimEntries);
+                    if (parts.Length == 2 && !line.TrimStart().StartsWith('#'))
+                    {
+                        read[(eDatabase)int.Parse(parts[0], CultureInfo.InvariantCulture)] = Path.Combine(Path.GetDirectoryName(settings), parts[1]);
+                    }
                 }
+
+                paths = read;
             }
 
             return paths;

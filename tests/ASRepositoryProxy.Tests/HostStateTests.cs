@@ -1,6 +1,6 @@
 using System.Diagnostics;
 using System.IO;
-using System.Threading.Tasks;
+using System.Threading;
 using Xunit;
 
 public unsafe class HostStateTests
@@ -11,14 +11,15 @@ public unsafe class HostStateTests
         Module1.AcquireRepositoryLock();
         Module1.AcquireRepositoryLock();
         Module1.ReleaseRepositoryLock();
-        Task other = Task.Run(() =>
+        Thread other = new Thread(() =>
         {
             Module1.AcquireRepositoryLock();
             Module1.ReleaseRepositoryLock();
         });
-        Assert.False(other.Wait(200));
+        other.Start();
+        Assert.False(other.Join(200));
         Module1.ReleaseRepositoryLock();
-        Assert.True(other.Wait(5000));
+        Assert.True(other.Join(5000));
     }
 
     [Fact]

@@ -51,7 +51,7 @@ namespace ASRepository.Migration
             using SqliteConnection connection = new SqliteConnection("Data Source=" + path);
             connection.Open();
             Execute(connection, null, "CREATE TABLE IF NOT EXISTS \"ASRepositoryVersions\" (\"Kind\" TEXT PRIMARY KEY, \"Version\" INTEGER NOT NULL)");
-            SqliteCommand query = new SqliteCommand("SELECT \"Version\" FROM \"ASRepositoryVersions\" WHERE \"Kind\" = $kind", connection);
+            using SqliteCommand query = new SqliteCommand("SELECT \"Version\" FROM \"ASRepositoryVersions\" WHERE \"Kind\" = $kind", connection);
             query.Parameters.AddWithValue("$kind", kind);
             long version = (long)(query.ExecuteScalar() ?? 0L);
             string folder = Path.Combine(AppContext.BaseDirectory, "ASRepository", "Migration", kind);
@@ -61,7 +61,7 @@ namespace ASRepository.Migration
                 {
                     using SqliteTransaction transaction = connection.BeginTransaction();
                     Execute(connection, transaction, File.ReadAllText(script));
-                    SqliteCommand record = new SqliteCommand("INSERT OR REPLACE INTO \"ASRepositoryVersions\" (\"Kind\", \"Version\") VALUES ($kind, $version)", connection, transaction);
+                    using SqliteCommand record = new SqliteCommand("INSERT OR REPLACE INTO \"ASRepositoryVersions\" (\"Kind\", \"Version\") VALUES ($kind, $version)", connection, transaction);
                     record.Parameters.AddWithValue("$kind", kind);
                     record.Parameters.AddWithValue("$version", Number(script));
                     record.ExecuteNonQuery();
