@@ -269,7 +269,7 @@ internal partial class Module1
         string wanted = System.Convert.ToString(key, System.Globalization.CultureInfo.InvariantCulture);
         foreach (System.Data.DataRow row in rows.Rows)
         {
-            if (!row.IsNull(column) && System.Convert.ToString(row[column], System.Globalization.CultureInfo.InvariantCulture) == wanted)
+            if (rows.Columns.Contains(column) && !row.IsNull(column) && System.Convert.ToString(row[column], System.Globalization.CultureInfo.InvariantCulture) == wanted)
             {
                 return row;
             }

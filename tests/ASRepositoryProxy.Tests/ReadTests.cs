@@ -41,6 +41,32 @@ public unsafe class ReadTests
     }
 
     [Fact]
+    public void ProfileTableWithoutTheKeyColumnFallsBackToTheGivenDatabase()
+    {
+        DatabaseAccess.runSql((eDatabase)0, "CREATE TABLE \"Finishes\" (\"ID\" INTEGER, \"Name\" TEXT); INSERT INTO \"Finishes\" VALUES (1, 'black')");
+        DatabaseAccess.runSql((eDatabase)1, "CREATE TABLE \"Finishes\" (\"ID\" INTEGER, \"Code\" TEXT, \"Name\" TEXT); INSERT INTO \"Finishes\" VALUES (1, 'HDG', 'galvanised')");
+        try
+        {
+            AstString table = Native.Str("Finishes"), code = Native.Str("Code"), noColumn = Native.Str("NoColumn");
+            AstCellData key = default, cell = default;
+            fixed (char* hdg = "HDG")
+            {
+                AstCore.SetCellString(&key, hdg);
+            }
+
+            Assert.Equal(1, Module1.GetCellWithFallback(eIndex.GIVEN_IDX, DsnKind.DSN_MATERIALS, &table, &code, &key, 2, &cell));
+            Assert.Equal("galvanised", Module1.ToManagedString(AstCore.becs(&cell)));
+            Assert.Equal(0, Module1.GetCellWithFallback(eIndex.GIVEN_IDX, DsnKind.DSN_MATERIALS, &table, &noColumn, &key, 2, &cell));
+        }
+        finally
+        {
+            DatabaseAccess.runSql((eDatabase)0, "DROP TABLE \"Finishes\"");
+            DatabaseAccess.runSql((eDatabase)1, "DROP TABLE \"Finishes\"");
+            Module1.ResetAllDatabaseCaches();
+        }
+    }
+
+    [Fact]
     public void CellOfATableNoDatabaseHasIsNotFound()
     {
         AstCellData cell = default;
