@@ -95,7 +95,6 @@ namespace ASRepositoryProxyMan
         DET_VW_DIM_GEOM_RESTRICTIONS = 1038,
         DET_VW_DIM_LENGTH_CLIP = 1039,
         DET_VW_DIM_PARENT_RELA_POS_RESTRICTION = 1040,
-        DET_VW_DIM_REQUEST_GROUP = 1041,
         DET_VW_DIM_REQUEST_LINEAR = 1042,
         DET_VW_DIM_REQUEST_LINEAR_GROUP = 1043,
         DET_VW_DIM_STRATEGY = 1044,
@@ -284,5 +283,6 @@ namespace ASRepositoryProxyMan
         eTable_HelpButtons = 1227,
         eTable_IncrementalCounter = 1228,
         eTable_PreferredSizesProfiles = 1229,
+        DET_VW_DIM_POINTTYPE = 1230,
     }
 }

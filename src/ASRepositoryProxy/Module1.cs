@@ -8,7 +8,7 @@ namespace ASRepositoryProxy
 	internal partial class Module1
 	{
 		/// <summary>
-		/// Clears the cached DET_VW_DIM_REQUEST_GROUP data, even though the method is named for dim
+		/// Clears the cached DET_VW_DIM_POINTTYPE data, the table of the dim
 		/// point types. The cache slot comes from cacheIdx, or from the data source when cacheIdx
 		/// is negative. All Invalidate*Cache methods in this class follow the same steps and differ
 		/// only in the eTables value passed to begf.
@@ -43,7 +43,7 @@ namespace ASRepositoryProxy
 			}
 			// This is reached with either the caller's own index, the remapped index of 2 or more,
 			// or a negative index from a non-SQL source.
-			begf(ASRepositoryProxyMan.eTables.DET_VW_DIM_REQUEST_GROUP, index);
+			begf(ASRepositoryProxyMan.eTables.DET_VW_DIM_POINTTYPE, index);
 		}
 		/// <summary>
 		/// The key is the first four bytes of the structure, read as an int. The struct layout must

@@ -20,6 +20,9 @@ public unsafe class CacheTests
         Module1.becw(eTables.TABLE_ACADGIS_OBJECTDEFS, 0);
         Module1.InvalidateCacheTable10(1);
         Assert.Equal(new[] { 0, 1 }, Slots(eTables.TABLE_ACADGIS_OBJECTDEFS));
+        Module1.becw(eTables.DET_VW_DIM_POINTTYPE, 0);
+        ASRepositoryProxy.Module1.InvalidateDimPointTypeCache(0);
+        Assert.Equal(new[] { 1 }, Slots(eTables.DET_VW_DIM_POINTTYPE));
     }
 
     [Fact]
