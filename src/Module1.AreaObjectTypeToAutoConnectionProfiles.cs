@@ -87,13 +87,13 @@ internal partial class Module1
 
     /// <summary>
     /// A non-negative cacheIdx goes straight to begf. A negative one is resolved from the current
-    /// data source only when its kind is _X860 or Pipe. Any other kind passes the negative value
+    /// data source only when its kind is profile or materials. Any other kind passes the negative value
     /// through unchanged.
     /// </summary>
     internal static unsafe void InvalidateAreaObjectTypeCache(int cacheIdx)
     {
         var cacheIndex = cacheIdx;
-        // Examples: cacheIdx 3 calls begf(AreaObjectType, 3). cacheIdx -1 on a Pipe source where
+        // Examples: cacheIdx 3 calls begf(AreaObjectType, 3). cacheIdx -1 on a materials source where
         // becy gives 1 returns without calling begf. cacheIdx -1 on any other kind calls
         // begf(AreaObjectType, -1).
         if (cacheIdx < 0)
@@ -101,7 +101,7 @@ internal partial class Module1
             // GetDsnManager is called again for the index below rather than reused, so both
             // lookups use whatever manager is current at each call.
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 // A resolved index of 0 or 1 skips the invalidation entirely. Only values of 2 or
@@ -220,7 +220,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as the area object type cache. A negative index is resolved only for _X860 or Pipe
+    /// Same rule as the area object type cache. A negative index is resolved only for profile or materials
     /// sources, and a resolved value below 2 returns without calling begf.
     /// </summary>
     internal static unsafe void InvalidateAssemblyLocationCache(int cacheIdx)
@@ -229,7 +229,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 // A resolved 0 or 1 means nothing is invalidated for this table.
@@ -332,7 +332,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Negative index: resolved only for _X860 or Pipe sources, and skipped when the result is
+    /// Negative index: resolved only for profile or materials sources, and skipped when the result is
     /// below 2. Any other index goes to begf for the Author table.
     /// </summary>
     internal static unsafe void InvalidateAuthorCache(int cacheIdx)
@@ -341,7 +341,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 if (cacheIndex < 2)
@@ -435,7 +435,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as the other Invalidate methods. A resolved index below 2 on _X860 or Pipe sources
+    /// Same rule as the other Invalidate methods. A resolved index below 2 on profile or materials sources
     /// skips begf.
     /// </summary>
     internal static unsafe void InvalidateAutoConnectionCategoriesItemsDescCache(int cacheIdx)
@@ -444,7 +444,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 if (cacheIndex < 2)
@@ -530,7 +530,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as the other Invalidate methods. A resolved index below 2 on _X860 or Pipe sources
+    /// Same rule as the other Invalidate methods. A resolved index below 2 on profile or materials sources
     /// skips begf.
     /// </summary>
     internal static unsafe void InvalidateAutoConnectionCategoriesItemsCache(int cacheIdx)
@@ -539,7 +539,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 if (cacheIndex < 2)
@@ -618,7 +618,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as the other Invalidate methods. A resolved index below 2 on _X860 or Pipe sources
+    /// Same rule as the other Invalidate methods. A resolved index below 2 on profile or materials sources
     /// skips begf.
     /// </summary>
     internal static unsafe void InvalidateAutoConnectionCategoriesCache(int cacheIdx)
@@ -627,7 +627,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 if (cacheIndex < 2)
@@ -718,7 +718,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as the other Invalidate methods. A resolved index below 2 on _X860 or Pipe sources
+    /// Same rule as the other Invalidate methods. A resolved index below 2 on profile or materials sources
     /// skips begf.
     /// </summary>
     internal static unsafe void InvalidateAutoConnectionConfigCache(int cacheIdx)
@@ -727,7 +727,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 if (cacheIndex < 2)
@@ -818,7 +818,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as the other Invalidate methods. A resolved index below 2 on _X860 or Pipe sources
+    /// Same rule as the other Invalidate methods. A resolved index below 2 on profile or materials sources
     /// skips begf.
     /// </summary>
     internal static unsafe void InvalidateAutoConnectionInputObjectCondItemsCache(int cacheIdx)
@@ -827,7 +827,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 if (cacheIndex < 2)
@@ -906,7 +906,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as the other Invalidate methods. A resolved index below 2 on _X860 or Pipe sources
+    /// Same rule as the other Invalidate methods. A resolved index below 2 on profile or materials sources
     /// skips begf.
     /// </summary>
     internal static unsafe void InvalidateAutoConnectionInputObjectCondSetCache(int cacheIdx)
@@ -915,7 +915,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 if (cacheIndex < 2)
@@ -1006,7 +1006,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as the other Invalidate methods. A resolved index below 2 on _X860 or Pipe sources
+    /// Same rule as the other Invalidate methods. A resolved index below 2 on profile or materials sources
     /// skips begf.
     /// </summary>
     internal static unsafe void InvalidateAutoConnectionInputObjectsCache(int cacheIdx)
@@ -1015,7 +1015,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 if (cacheIndex < 2)
@@ -1106,7 +1106,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as the other Invalidate methods. A resolved index below 2 on _X860 or Pipe sources
+    /// Same rule as the other Invalidate methods. A resolved index below 2 on profile or materials sources
     /// skips begf.
     /// </summary>
     internal static unsafe void InvalidateAutoConnectionInputSetCache(int cacheIdx)
@@ -1115,7 +1115,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 if (cacheIndex < 2)
@@ -1206,7 +1206,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as the other Invalidate methods. A resolved index below 2 on _X860 or Pipe sources
+    /// Same rule as the other Invalidate methods. A resolved index below 2 on profile or materials sources
     /// skips begf.
     /// </summary>
     internal static unsafe void InvalidateAutoConnectionModelRolesItemsCache(int cacheIdx)
@@ -1215,7 +1215,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 if (cacheIndex < 2)
@@ -1294,7 +1294,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as the other Invalidate methods. A resolved index below 2 on _X860 or Pipe sources
+    /// Same rule as the other Invalidate methods. A resolved index below 2 on profile or materials sources
     /// skips begf.
     /// </summary>
     internal static unsafe void InvalidateAutoConnectionModelRolesCache(int cacheIdx)
@@ -1303,7 +1303,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 if (cacheIndex < 2)
@@ -1394,7 +1394,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as the other Invalidate methods. A resolved index below 2 on _X860 or Pipe sources
+    /// Same rule as the other Invalidate methods. A resolved index below 2 on profile or materials sources
     /// skips begf.
     /// </summary>
     internal static unsafe void InvalidateAutoConnectionObjectsOrderForJointsCache(int cacheIdx)
@@ -1403,7 +1403,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 if (cacheIndex < 2)
@@ -1494,7 +1494,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as the other Invalidate methods. A resolved index below 2 on _X860 or Pipe sources
+    /// Same rule as the other Invalidate methods. A resolved index below 2 on profile or materials sources
     /// skips begf.
     /// </summary>
     internal static unsafe void InvalidateAutoConnectionParamSetItemsCache(int cacheIdx)
@@ -1503,7 +1503,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 if (cacheIndex < 2)
@@ -1594,7 +1594,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as the other Invalidate methods. A resolved index below 2 on _X860 or Pipe sources
+    /// Same rule as the other Invalidate methods. A resolved index below 2 on profile or materials sources
     /// skips begf.
     /// </summary>
     internal static unsafe void InvalidateAutoConnectionProfilesCache(int cacheIdx)
@@ -1603,7 +1603,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if ((dsnKind == DsnKind._X860) || (dsnKind == DsnKind.Pipe))
+            if ((dsnKind == DsnKind.DSN_PROFILE) || (dsnKind == DsnKind.DSN_MATERIALS))
             {
                 cacheIndex = becy((int)GetDsnIndex(GetDsnManager()));
                 if (cacheIndex < 2)

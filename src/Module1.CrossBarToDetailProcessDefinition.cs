@@ -22,13 +22,13 @@ internal partial class Module1
         bool flag2 = flag;
         if (flag2)
         {
-            // The connection kind is read before anything else, because only SQL and ACCESS
+            // The connection kind is read before anything else, because only profile and materials
             // connections get a derived index.
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
             // For any other connection kind the negative cacheIdx is not replaced and reaches begf
             // as it is, for example -1.
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -146,7 +146,7 @@ internal partial class Module1
 
     /// <summary>
     /// Same index rule as RefreshCrossBarCache, but for the CrossBarSpacing table. A negative index
-    /// is derived only on SQL or ACCESS connections, and a derived value below 2 skips the refresh.
+    /// is derived only on profile or materials connections, and a derived value below 2 skips the refresh.
     /// </summary>
     internal static unsafe void RefreshCrossBarSpacingCache(int cacheIdx)
     {
@@ -157,7 +157,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -278,7 +278,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -377,7 +377,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -473,7 +473,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -565,7 +565,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -666,7 +666,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -769,7 +769,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -872,7 +872,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -975,7 +975,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -1078,7 +1078,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -1181,7 +1181,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -1284,7 +1284,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -1394,7 +1394,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -1497,7 +1497,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -1600,7 +1600,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {
@@ -1703,7 +1703,7 @@ internal partial class Module1
         {
             DsnKind dsn = afic(GetDsnManager());
             DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.SQL || dsn2 == DsnKind.ACCESS;
+            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
             bool flag4 = flag3;
             if (flag4)
             {

@@ -88,7 +88,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void FlushDstvStaticB01Cache(int cacheIdx)
     {
-        // Starts as the caller's index. It is replaced only for SQL Server data sources when no
+        // Starts as the caller's index. It is replaced only for profile and materials data sources when no
         // index was given.
         int actualCacheTouse = cacheIdx;
         // A negative index means "work out the cache from the current data source".
@@ -97,10 +97,10 @@ internal partial class Module1
             // The data source manager is fetched twice, once here for the kind and once below for
             // the index. Both calls must see the same data source for the result to make sense.
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            // Only the two SQL Server kinds resolve a cache index. Any other kind falls through
-            // with the negative value unchanged. For example, -1 on a non-SQL source reaches begf
+            // Only the profile and materials kinds resolve a cache index. Any other kind falls through
+            // with the negative value unchanged. For example, -1 on another source reaches begf
             // as -1.
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 // The data source index is mapped to a cache index through becy.
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
@@ -112,7 +112,7 @@ internal partial class Module1
             }
         }
         // Notifies with the table id and the resolved index. This is reached for explicit indices,
-        // for non-SQL sources with a negative index, and for SQL Server sources whose cache index
+        // for other sources with a negative index, and for profile and materials sources whose cache index
         // is at least 2.
         begf(ASRepositoryProxyMan.eTables.eDSTVStaticInB01, actualCacheTouse);
     }
@@ -188,7 +188,7 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Same flush rule as B01. A negative index resolves only on SQL Server sources, and a resolved
+    /// Same flush rule as B01. A negative index resolves only on profile and materials sources, and a resolved
     /// index below 2 skips notification.
     /// </summary>
     internal unsafe static void FlushDstvStaticB02Cache(int cacheIdx)
@@ -197,7 +197,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // A cache index of 0 or 1 means no notification for this table.
@@ -274,7 +274,7 @@ internal partial class Module1
     }
     /// <summary>
     /// Flush for B03 follows the same resolution rule: an explicit index is used as is, and a
-    /// negative one is resolved on SQL Server only.
+    /// negative one is resolved on profile and materials only.
     /// </summary>
     internal unsafe static void FlushDstvStaticB03Cache(int cacheIdx)
     {
@@ -282,10 +282,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
-                // A cache index below 2 on SQL Server means the table's cache does not exist yet,
+                // A cache index below 2 on profile and materials means the table's cache does not exist yet,
                 // so the method returns silently.
                 if (actualCacheTouse < 2)
                     return;
@@ -359,7 +359,7 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Flush for B04. Non-SQL sources forward a negative index unchanged.
+    /// Flush for B04. Other sources forward a negative index unchanged.
     /// </summary>
     internal unsafe static void FlushDstvStaticB04Cache(int cacheIdx)
     {
@@ -367,10 +367,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
-                // Returns before notifying when the SQL Server cache index is 0 or 1.
+                // Returns before notifying when the cache index is 0 or 1.
                 if (actualCacheTouse < 2)
                     return;
             }
@@ -443,7 +443,7 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Flush for the explode objects table. Only SQL Server sources with a negative index consult
+    /// Flush for the explode objects table. Only profile and materials sources with a negative index consult
     /// the data source.
     /// </summary>
     internal unsafe static void FlushExplodeObjectsCache(int cacheIdx)
@@ -452,7 +452,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // Cache index below 2 means no notification.
@@ -534,10 +534,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
-                // The method stops here when the resolved SQL Server cache index is 0 or 1.
+                // The method stops here when the resolved cache index is 0 or 1.
                 if (actualCacheTouse < 2)
                     return;
             }
@@ -619,7 +619,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // No notification below cache index 2.
@@ -693,10 +693,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
-                // The method returns without notifying when the SQL Server cache index is below 2.
+                // The method returns without notifying when the cache index is below 2.
                 if (actualCacheTouse < 2)
                     return;
             }
@@ -773,7 +773,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // A cache index of 0 or 1 means nothing is notified.
@@ -857,10 +857,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
-                // Stops here below cache index 2 on SQL Server.
+                // Stops here below cache index 2 on profile and materials.
                 if (actualCacheTouse < 2)
                     return;
             }
@@ -938,7 +938,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // No notification when the resolved index is below 2.
@@ -1018,7 +1018,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // A cache index of 0 or 1 stops notification.
@@ -1102,7 +1102,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // No notification below cache index 2.
@@ -1186,10 +1186,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
-                // Stops here when the SQL Server cache index is 0 or 1.
+                // Stops here when the cache index is 0 or 1.
                 if (actualCacheTouse < 2)
                     return;
             }
@@ -1270,7 +1270,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
                 // No notification below cache index 2.
@@ -1354,10 +1354,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQL || dsnKind == AstDSNDefinitions.DsnKind.eDSNMSSQLLocal)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 actualCacheTouse = becy((int)GetDsnIndex(GetDsnManager()));
-                // The method returns without notifying when the SQL Server cache index is below 2.
+                // The method returns without notifying when the cache index is below 2.
                 if (actualCacheTouse < 2)
                     return;
             }

@@ -40,7 +40,7 @@ internal partial class Module1
     }
     /// <summary>
     /// A non-negative cacheIdx goes straight to begf, with no DSN lookup, even when it is 0 or 1.
-    /// Only a negative cacheIdx triggers the lookup. For SQL Server and Oracle, a negative index is
+    /// Only a negative cacheIdx triggers the lookup. For profile and materials, a negative index is
     /// replaced by the index becy derives from the DSN. For any other DSN kind, the negative value
     /// itself is passed to begf.
     /// </summary>
@@ -54,9 +54,9 @@ internal partial class Module1
             // GetDsnManager is called again on the next step rather than cached. Both calls must
             // see the same manager for the kind and the index to agree.
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                // For example, cacheIdx -1 with an Oracle DSN and a becy result of 3 reaches begf
+                // For example, cacheIdx -1 with a materials DSN and a becy result of 3 reaches begf
                 // with index 3. A result of 1 returns early instead.
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 // Resolved indices 0 and 1 end the call here, so begf is never reached for them.
@@ -69,7 +69,7 @@ internal partial class Module1
             }
         }
         // Reached with the caller's own index, with a negative index when the DSN kind is neither
-        // SQL Server nor Oracle, or with a resolved index of 2 or more.
+        // profile nor materials, or with a resolved index of 2 or more.
         begf(ASRepositoryProxyMan.eTables.DetExternalObjectPropertyMap, effectiveIdx);
     }
     /// <summary>
@@ -152,8 +152,8 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// Same rules as ClearExternalObjectPropertyMapCache. A negative index is resolved only for SQL
-    /// Server and Oracle, and a resolved index below 2 skips begf.
+    /// Same rules as ClearExternalObjectPropertyMapCache. A negative index is resolved only for profile
+    /// and materials, and a resolved index below 2 skips begf.
     /// </summary>
     internal unsafe static void ClearGeometricRestrictionsCache(int cacheIdx)
     {
@@ -161,7 +161,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)
@@ -236,7 +236,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// A negative cacheIdx is resolved through becy for SQL Server and Oracle only. A resolved
+    /// A negative cacheIdx is resolved through becy for profile and materials only. A resolved
     /// value of 0 or 1 returns without calling begf.
     /// </summary>
     internal unsafe static void ClearGridRefSettingsCache(int cacheIdx)
@@ -245,7 +245,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)
@@ -329,7 +329,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)
@@ -404,7 +404,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// A negative index is resolved via becy for SQL Server and Oracle. A resolved value under 2
+    /// A negative index is resolved via becy for profile and materials. A resolved value under 2
     /// stops before begf.
     /// </summary>
     internal unsafe static void ClearLeaderStyleCache(int cacheIdx)
@@ -413,7 +413,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)
@@ -488,7 +488,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// Same DSN rules: only a negative index is resolved, and only for SQL Server and Oracle.
+    /// Same DSN rules: only a negative index is resolved, and only for profile and materials.
     /// </summary>
     internal unsafe static void ClearManualAnnotationTypeCache(int cacheIdx)
     {
@@ -496,7 +496,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)
@@ -571,7 +571,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// A negative index is resolved via becy for SQL Server and Oracle. A resolved value under 2
+    /// A negative index is resolved via becy for profile and materials. A resolved value under 2
     /// stops before begf.
     /// </summary>
     internal unsafe static void ClearModelTypeCache(int cacheIdx)
@@ -580,7 +580,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)
@@ -664,7 +664,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)
@@ -739,7 +739,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// A negative index is resolved via becy for SQL Server and Oracle. A resolved value under 2
+    /// A negative index is resolved via becy for profile and materials. A resolved value under 2
     /// stops before begf.
     /// </summary>
     internal unsafe static void ClearObjAnnotationStrategyCache(int cacheIdx)
@@ -748,7 +748,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)
@@ -831,7 +831,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)
@@ -915,7 +915,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)
@@ -996,7 +996,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)
@@ -1071,7 +1071,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// A negative index is resolved via becy for SQL Server and Oracle. A resolved value under 2
+    /// A negative index is resolved via becy for profile and materials. A resolved value under 2
     /// stops before begf.
     /// </summary>
     internal unsafe static void ClearObjQualifierSetGroupCache(int cacheIdx)
@@ -1080,7 +1080,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)
@@ -1164,7 +1164,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)
@@ -1236,7 +1236,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)
@@ -1320,7 +1320,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind eDSN = GetDsnKind(GetDsnManager());
-            if (eDSN == AstDSNDefinitions.DsnKind.SQLServer || eDSN == AstDSNDefinitions.DsnKind.Oracle)
+            if (eDSN == AstDSNDefinitions.DsnKind.DSN_PROFILE || eDSN == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 effectiveIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (effectiveIdx < 2)

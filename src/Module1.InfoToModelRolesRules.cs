@@ -12,9 +12,9 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// A negative cacheIdx asks for the index to be taken from the current connection. Only native
-    /// SQL client and ODBC connections get a derived index. For other kinds the negative value goes
-    /// to begf unchanged. Example: cacheIdx -1 on ODBC with a derived index of 1 resets nothing; a
+    /// A negative cacheIdx asks for the index to be taken from the current connection. Only the
+    /// profile and materials connections get a derived index. For other kinds the negative value goes
+    /// to begf unchanged. Example: cacheIdx -1 on materials with a derived index of 1 resets nothing; a
     /// derived index of 3 resets cache 3; on another kind, -1 itself is passed on.
     /// </summary>
     internal unsafe static void InvalidateInfoCache(int cacheIdx)
@@ -24,7 +24,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 // GetDsnManager is called again here rather than reusing the earlier call, so both
                 // calls must refer to the same connection for the kind and the index to agree.
@@ -104,7 +104,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// Same rule as InvalidateInfoCache: negative means derive, and only native SQL client and ODBC
+    /// Same rule as InvalidateInfoCache: negative means derive, and only profile and materials
     /// connections derive; a derived index below 2 returns early.
     /// </summary>
     internal unsafe static void InvalidateInfoUpdateStructureCache(int cacheIdx)
@@ -114,7 +114,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Derived 0 or 1: nothing to reset for this table.
@@ -197,8 +197,8 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// Negative cacheIdx: take the index from the connection, for native SQL client and ODBC only.
-    /// Example: ODBC with derived index 2 resets cache 2.
+    /// Negative cacheIdx: take the index from the connection, for profile and materials only.
+    /// Example: materials with derived index 2 resets cache 2.
     /// </summary>
     internal unsafe static void InvalidateJointGroupsCache(int cacheIdx)
     {
@@ -206,7 +206,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // A derived value under 2 means return without touching the cache.
@@ -285,7 +285,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// A negative index is resolved from the connection only for native SQL client or ODBC kinds;
+    /// A negative index is resolved from the connection only for profile or materials kinds;
     /// otherwise it is passed on as given.
     /// </summary>
     internal unsafe static void InvalidateKissPlateMaterialCache(int cacheIdx)
@@ -294,7 +294,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Derived 0 or 1 skip the reset.
@@ -382,7 +382,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Example: derived index 1 returns here; derived 5 resets cache 5.
@@ -460,8 +460,8 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// A negative cacheIdx is replaced by the connection's index when using native SQL client or
-    /// ODBC.
+    /// A negative cacheIdx is replaced by the connection's index when using profile or
+    /// materials.
     /// </summary>
     internal unsafe static void InvalidateKissMaterialConversionCache(int cacheIdx)
     {
@@ -469,7 +469,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Indexes 0 and 1 from the lookup mean there is nothing to reset.
@@ -547,7 +547,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// Negative index resolved from the connection for native SQL client or ODBC; other kinds keep
+    /// Negative index resolved from the connection for profile or materials; other kinds keep
     /// the negative value.
     /// </summary>
     internal unsafe static void InvalidateKissProfileConversionCache(int cacheIdx)
@@ -556,7 +556,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Early return for a derived index below 2.
@@ -643,7 +643,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // A derived 0 or 1 leaves the cache as it is.
@@ -716,7 +716,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// Negative index: derive from the connection, for native SQL client or ODBC only.
+    /// Negative index: derive from the connection, for profile or materials only.
     /// </summary>
     internal unsafe static void InvalidateLinetypesCache(int cacheIdx)
     {
@@ -724,7 +724,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Derived below 2: return with no reset.
@@ -802,7 +802,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// Negative cacheIdx is derived for native SQL client and ODBC; for other kinds it is passed
+    /// Negative cacheIdx is derived for profile and materials; for other kinds it is passed
     /// through.
     /// </summary>
     internal unsafe static void InvalidateMapInternToExternCache(int cacheIdx)
@@ -811,7 +811,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Early return for derived 0 or 1.
@@ -897,7 +897,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Derived index under 2 ends the call.
@@ -942,7 +942,7 @@ internal partial class Module1
         return 0;
     }
     /// <summary>
-    /// Negative index taken from the connection only for native SQL client or ODBC.
+    /// Negative index taken from the connection only for profile or materials.
     /// </summary>
     internal unsafe static void InvalidateMaterialConnectorCache(int cacheIdx)
     {
@@ -950,7 +950,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Example: derived index 0 returns here without a reset.
@@ -1022,7 +1022,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// Negative cacheIdx resolved from the connection for the two SQL kinds only.
+    /// Negative cacheIdx resolved from the connection for the profile and materials kinds only.
     /// </summary>
     internal unsafe static void InvalidateMaterialConversionCache(int cacheIdx)
     {
@@ -1030,7 +1030,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Derived 0 or 1 return early.
@@ -1100,7 +1100,7 @@ internal partial class Module1
         return 0;
     }
     /// <summary>
-    /// Negative index derived for native SQL client and ODBC; other kinds pass it on as given.
+    /// Negative index derived for profile and materials; other kinds pass it on as given.
     /// </summary>
     internal unsafe static void InvalidateMaterialGroupsCache(int cacheIdx)
     {
@@ -1108,7 +1108,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Nothing is reset when the derived index is below 2.
@@ -1186,7 +1186,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Derived 0 or 1 skip the reset.
@@ -1210,7 +1210,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// Negative index: derive from the connection, for native SQL client or ODBC only.
+    /// Negative index: derive from the connection, for profile or materials only.
     /// </summary>
     internal unsafe static void InvalidateObjectTypeCache(int cacheIdx)
     {
@@ -1218,7 +1218,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Early return for a derived index below 2.
@@ -1288,7 +1288,7 @@ internal partial class Module1
         return 0;
     }
     /// <summary>
-    /// Negative cacheIdx is derived for native SQL client and ODBC; begf receives the
+    /// Negative cacheIdx is derived for profile and materials; begf receives the
     /// StructProfileMasterTable table.
     /// </summary>
     internal unsafe static void InvalidateProfileMasterTableCache(int cacheIdx)
@@ -1297,7 +1297,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // A derived 0 or 1 means return without a reset.
@@ -1351,7 +1351,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Derived index under 2 returns early.
@@ -1393,7 +1393,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// Negative index taken from the connection only for native SQL client or ODBC.
+    /// Negative index taken from the connection only for profile or materials.
     /// </summary>
     internal unsafe static void InvalidateModelRolesRulesCache(int cacheIdx)
     {
@@ -1401,7 +1401,7 @@ internal partial class Module1
         if( (cacheIdx < 0))
         {
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
-            if( (kind == AstDSNDefinitions.DsnKind.eMSSQLNativeSQLClient || kind == AstDSNDefinitions.DsnKind.eODBC))
+            if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // Example: derived index 1 returns; derived 2 resets cache 2.

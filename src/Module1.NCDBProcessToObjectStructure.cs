@@ -35,7 +35,7 @@ internal partial class Module1
 
             // Only these two DSN kinds remap the index. For example, cacheIdx -1 with a local kind
             // calls begf(table_179, -1).
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 // The resolved index replaces the caller's negative value. For example, if becy
                 // yields 3, the call is begf(table_179, 3).
@@ -182,7 +182,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -291,7 +291,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -399,7 +399,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -507,7 +507,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -615,7 +615,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -723,7 +723,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -826,7 +826,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -934,7 +934,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -1042,7 +1042,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -1150,7 +1150,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -1258,7 +1258,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -1366,7 +1366,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -1474,7 +1474,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -1570,7 +1570,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -1681,7 +1681,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)
@@ -1804,7 +1804,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            if ((cfgDSN == DsnKind.eMasterDatabase) || (cfgDSN == DsnKind.eRemote))
+            if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
                 targetIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (targetIdx < 2)

@@ -16,8 +16,8 @@ internal partial class Module1 {
     return source;
   }
   /// <summary>
-  /// When cacheIdx is negative, the slot is worked out from the current server. Only LocalDB and
-  /// SQL Anywhere connections look a slot up through becy. For any other server kind the negative
+  /// When cacheIdx is negative, the slot is worked out from the current server. Only profile and
+  /// materials connections look a slot up through becy. For any other server kind the negative
   /// value goes on to begf unchanged. A cacheIdx of zero or more skips the server lookup and goes
   /// straight to begf.
   /// </summary>
@@ -27,7 +27,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         // GetDsnManager is called a second time here rather than reused from the kind check. Both
         // calls must refer to the same server for the kind and the index to match.
@@ -148,7 +148,7 @@ internal partial class Module1 {
   }
   /// <summary>
   /// Same slot resolution as the other Refresh methods: negative values are resolved only for
-  /// LocalDB and SQL Anywhere, and slots below 2 skip begf.
+  /// profile and materials, and slots below 2 skip begf.
   /// </summary>
   internal unsafe static  void  RefreshOrdinateDimTypeCache(int cacheIdx)
   {
@@ -156,7 +156,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)
@@ -242,7 +242,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)
@@ -321,7 +321,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)
@@ -416,7 +416,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)
@@ -477,7 +477,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)
@@ -541,7 +541,7 @@ internal partial class Module1 {
     return source;
   }
   /// <summary>
-  /// Slot resolution follows the shared rule: only LocalDB and SQL Anywhere look up a slot for
+  /// Slot resolution follows the shared rule: only profile and materials look up a slot for
   /// negative input.
   /// </summary>
   internal unsafe static  void  RefreshProcessScalesCache(int cacheIdx)
@@ -550,7 +550,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)
@@ -618,7 +618,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)
@@ -697,7 +697,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)
@@ -776,7 +776,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)
@@ -855,7 +855,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)
@@ -934,7 +934,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)
@@ -1013,7 +1013,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)
@@ -1092,7 +1092,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)
@@ -1171,7 +1171,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)
@@ -1256,7 +1256,7 @@ internal partial class Module1 {
     if (cacheIdx < 0)
     {
       AstDSNDefinitions.DsnKind serverType = GetDsnKind(GetDsnManager());
-      if (serverType == AstDSNDefinitions.DsnKind.dsnSQLServerLocalDB || serverType == AstDSNDefinitions.DsnKind.dsnODBCSQLAnywhere)
+      if (serverType == AstDSNDefinitions.DsnKind.DSN_PROFILE || serverType == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
       {
         actualCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
         if (actualCacheIdx < 2)

@@ -121,10 +121,10 @@ internal partial class Module1
             // GetDsnManager() is called again below rather than cached, so both calls must keep
             // returning the manager of the same active connection.
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                // For Oracle and SQL Server the index passed to begf comes from becy, not from the
+                // For profile and materials the index passed to begf comes from becy, not from the
                 // caller.
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 // A value below 2 from becy ends the refresh here with no begf call, so the table
@@ -136,7 +136,7 @@ internal partial class Module1
             }
         }
 
-        // For any data-source kind other than Oracle or SQL Server, a negative cacheIdx reaches
+        // For any data-source kind other than profile or materials, a negative cacheIdx reaches
         // this call unchanged.
         begf(ASRepositoryProxyMan.eTables.asrpeTable_Object_Sub_Type, _Idx);
     }
@@ -217,8 +217,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 // A becy result of 0 or 1 returns without touching the Object_Type table.
@@ -310,8 +310,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)
@@ -404,8 +404,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)
@@ -416,7 +416,7 @@ internal partial class Module1
         }
 
         // The refresh for Proj_Pages_Group_Assignment follows the shared rule: it runs only when
-        // the index is non-negative, the data source is not Oracle or SQL Server, or becy gives at
+        // the index is non-negative, the data source is not profile or materials, or becy gives at
         // least 2.
         begf(ASRepositoryProxyMan.eTables.asrpeTable_Proj_Pages_Group_Assignment, _Idx);
     }
@@ -498,8 +498,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)
@@ -595,8 +595,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)
@@ -686,8 +686,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)
@@ -765,8 +765,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)
@@ -841,8 +841,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)
@@ -927,8 +927,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)
@@ -1008,8 +1008,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)
@@ -1094,8 +1094,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)
@@ -1178,8 +1178,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)
@@ -1231,8 +1231,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)
@@ -1322,8 +1322,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)
@@ -1413,8 +1413,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)
@@ -1506,8 +1506,8 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var _dsType = afic(GetDsnManager());
-            if (_dsType == AstDSNDefinitions.DsnKind.ds_oracle ||
-                _dsType == AstDSNDefinitions.DsnKind.ds_sqlServer)
+            if (_dsType == AstDSNDefinitions.DsnKind.DSN_MATERIALS ||
+                _dsType == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
                 _Idx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (_Idx < 2)

@@ -6,7 +6,7 @@ internal unsafe partial class Module1
     internal static StructPreferredSizesProfilesMarshal* PreferredSizesProfilesFromNative(StructPreferredSizesProfilesMarshal* target, StructPreferredSizesProfilesMarshal* source) => target;
     /// <summary>
     /// A negative cacheIdx means the index should be taken from the current data source. The lookup
-    /// is done only for SQL Server and DAO sources. For any other source kind the negative value
+    /// is done only for profile and materials sources. For any other source kind the negative value
     /// goes on to begf unchanged. A non-negative cacheIdx always skips the lookup and is passed
     /// straight through.
     /// </summary>
@@ -16,7 +16,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 // The index comes from becy applied to the data source manager's own index. Both
                 // calls read GetDsnManager() afresh, so the kind check and the index lookup can
@@ -71,8 +71,8 @@ internal unsafe partial class Module1
     internal static StructCameraTypeMarshal* CameraTypeToNative(StructCameraTypeMarshal* target, StructCameraTypeMarshal* source) => target;
     internal static StructCameraTypeMarshal* CameraTypeFromNative(StructCameraTypeMarshal* target, StructCameraTypeMarshal* source) => target;
     /// <summary>
-    /// Same rule as the other cache invalidators. A negative index is resolved only for SQL Server
-    /// or DAO, and a resolved index below 2 returns early.
+    /// Same rule as the other cache invalidators. A negative index is resolved only for profile
+    /// or materials, and a resolved index below 2 returns early.
     /// </summary>
     internal static void InvalidateCameraTypeCache(int cacheIdx)
     {
@@ -80,7 +80,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -122,7 +122,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -162,7 +162,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -202,7 +202,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -247,7 +247,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -285,7 +285,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -320,7 +320,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -356,7 +356,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -394,7 +394,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -426,7 +426,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -465,7 +465,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -504,7 +504,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -547,7 +547,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -604,7 +604,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -644,7 +644,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
@@ -684,7 +684,7 @@ internal unsafe partial class Module1
         if (cacheIdx < 0)
         {
             var dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == AstDSNDefinitions.DsnKind.eDSN_SQLServer || dsnKind == AstDSNDefinitions.DsnKind.eDSN_DAO)
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
                 index = (int)becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)

@@ -14,8 +14,8 @@ internal partial class Module1
 
     /// <summary>
     /// A non-negative cacheIdx goes straight to begf unchanged. A negative one means "resolve from
-    /// the current data source". Oracle and SqlServer resolve through becy. Any other kind passes
-    /// the negative value on as is. For example, with cacheIdx -1 and Oracle, becy returning 1
+    /// the current data source". Profile and materials sources resolve through becy. Any other kind passes
+    /// the negative value on as is. For example, with cacheIdx -1 on materials, becy returning 1
     /// means no refresh, and becy returning 5 means begf(ProcessMain2CutScale, 5).
     /// </summary>
     internal unsafe static void RefreshProcessMain2CutScaleCache(int cacheIdx)
@@ -27,7 +27,7 @@ internal partial class Module1
             // the index must come from the same current data source, so nothing may switch it in
             // between.
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 // A resolved index below 2 ends the refresh silently, and begf is not called. This
@@ -43,7 +43,7 @@ internal partial class Module1
         }
 
         // Reached for an explicit index, a resolved index of 2 or more, or a negative cacheIdx on
-        // any data source other than Oracle or SqlServer.
+        // any data source other than profile or materials.
         begf(ASRepositoryProxyMan.eTables.ProcessMain2CutScale, index);
     }
 
@@ -131,7 +131,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same resolution as the other refresh methods. A negative cacheIdx on Oracle or SqlServer
+    /// Same resolution as the other refresh methods. A negative cacheIdx on profile or materials
     /// becomes becy's result, and that result must be at least 2 for begf to run.
     /// </summary>
     internal unsafe static void RefreshProcessScaleOverrideCache(int cacheIdx)
@@ -140,7 +140,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -251,7 +251,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A negative cacheIdx is resolved from the data source only for Oracle and SqlServer. A
+    /// A negative cacheIdx is resolved from the data source only for profile and materials. A
     /// resolved value below 2 skips the refresh.
     /// </summary>
     internal unsafe static void RefreshProcessSelectionCache(int cacheIdx)
@@ -260,7 +260,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -358,7 +358,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same index resolution as the other tables. Only an Oracle or SqlServer resolution can return
+    /// Same index resolution as the other tables. Only a profile or materials resolution can return
     /// early, when becy gives less than 2.
     /// </summary>
     internal unsafe static void RefreshProcessSortCache(int cacheIdx)
@@ -367,7 +367,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -468,7 +468,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -569,7 +569,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -662,7 +662,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// When the data source is neither Oracle nor SqlServer, a negative cacheIdx reaches begf
+    /// When the data source is neither profile nor materials, a negative cacheIdx reaches begf
     /// unchanged.
     /// </summary>
     internal unsafe static void RefreshReferenceAxisCache(int cacheIdx)
@@ -671,7 +671,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -772,7 +772,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -854,7 +854,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A negative cacheIdx on Oracle or SqlServer needs becy to return 2 or more, or the method
+    /// A negative cacheIdx on profile or materials needs becy to return 2 or more, or the method
     /// returns without refreshing.
     /// </summary>
     internal unsafe static void RefreshStyleMapCache(int cacheIdx)
@@ -863,7 +863,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -971,7 +971,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -1045,7 +1045,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -1146,7 +1146,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -1247,7 +1247,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -1348,7 +1348,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -1446,7 +1446,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -1520,7 +1520,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))
@@ -1621,7 +1621,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.Oracle || dsnKind == AstDSNDefinitions.DsnKind.SqlServer))
+            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
             {
                 index = becy(((int)(GetDsnIndex(GetDsnManager()))));
                 if ((index < 2))

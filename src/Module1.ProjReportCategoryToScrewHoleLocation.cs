@@ -18,12 +18,12 @@ internal partial class Module1
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
 			// Only the two ASBusiness database kinds get a fresh index from becy. For any other
 			// kind a negative cacheIdx is passed on as it is.
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				// The DSN manager is fetched a second time here rather than reused from the kind
 				// lookup above. The DSN index is cast to int before becy sees it.
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
-				// A resolved index below 2 ends the call without any reload. On SQL Server or
-				// Oracle sources only a resolved index of 2 or more reaches begf.
+				// A resolved index below 2 ends the call without any reload. On profile or
+				// materials sources only a resolved index of 2 or more reaches begf.
 				if (tmpIdx < 2) {
 					return;
 				}
@@ -123,7 +123,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
@@ -202,7 +202,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
@@ -276,7 +276,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
@@ -350,7 +350,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
@@ -424,7 +424,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
@@ -498,15 +498,15 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
 				}
 			}
 		}
-		// Table id 20 is the RenderMaterial table. The same "below 2" skip applies on SQL Server
-		// and Oracle sources.
+		// Table id 20 is the RenderMaterial table. The same "below 2" skip applies on profile
+		// and materials sources.
 		begf((ASRepositoryProxyMan.eTables)20, tmpIdx);
 	}
 
@@ -586,7 +586,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
@@ -663,7 +663,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
@@ -736,7 +736,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
@@ -809,7 +809,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
@@ -884,7 +884,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
@@ -958,7 +958,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
@@ -1043,7 +1043,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
@@ -1100,7 +1100,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
@@ -1179,7 +1179,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;
@@ -1249,7 +1249,7 @@ internal partial class Module1
 		int tmpIdx = cacheIdx;
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			if (tmpDSN == DsnKind.ASBusiness_SQL || tmpDSN == DsnKind.ASBusiness_ORA) {
+			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				tmpIdx = becy((int)GetDsnIndex(GetDsnManager()));
 				if (tmpIdx < 2) {
 					return;

@@ -57,9 +57,9 @@ internal partial class Module1
             // The data source kind is read from the DSN manager at the time of the call, so the
             // outcome depends on whichever source is current then.
             var tempeType = GetDsnKind(GetDsnManager());
-            // Only the two Teradata kinds replace the index. For any other kind, the original
+            // Only the profile and materials kinds replace the index. For any other kind, the original
             // negative cacheIdx reaches begf as is.
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 // The index returned by becy replaces the caller's value entirely. The original
                 // negative cacheIdx is not used again on this path.
@@ -182,10 +182,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                // A resolved Teradata index below 2 ends the call without invalidating anything.
+                // A resolved index below 2 ends the call without invalidating anything.
                 if (tempCacheIdx < 0x00000002) return;
             }
         }
@@ -289,7 +289,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (tempCacheIdx < 0x00000002) return;
@@ -393,7 +393,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (tempCacheIdx < 0x00000002) return;
@@ -497,7 +497,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (tempCacheIdx < 0x00000002) return;
@@ -602,7 +602,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (tempCacheIdx < 0x00000002) return;
@@ -672,7 +672,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (tempCacheIdx < 0x00000002) return;
@@ -777,7 +777,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (tempCacheIdx < 0x00000002) return;
@@ -881,7 +881,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (tempCacheIdx < 0x00000002) return;
@@ -986,7 +986,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (tempCacheIdx < 0x00000002) return;
@@ -1090,7 +1090,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (tempCacheIdx < 0x00000002) return;
@@ -1199,7 +1199,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (tempCacheIdx < 0x00000002) return;
@@ -1302,7 +1302,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (tempCacheIdx < 0x00000002) return;
@@ -1401,7 +1401,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (tempCacheIdx < 0x00000002) return;
@@ -1506,7 +1506,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (tempCacheIdx < 0x00000002) return;
@@ -1611,7 +1611,7 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             var tempeType = GetDsnKind(GetDsnManager());
-            if (tempeType == DsnKind.AS_TERADATA || tempeType == DsnKind.TERADATA)
+            if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 if (tempCacheIdx < 0x00000002) return;

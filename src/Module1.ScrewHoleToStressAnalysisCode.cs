@@ -15,9 +15,9 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             DsnKind kind = GetDsnKind(GetDsnManager());
-            // Only Multiple and Shared data sources map the active data source to a cache index;
+            // Only profile and materials data sources map the active data source to a cache index;
             // other kinds keep the negative value.
-            if (kind == DsnKind.Multiple || kind == DsnKind.Shared)
+            if (kind == DsnKind.DSN_PROFILE || kind == DsnKind.DSN_MATERIALS)
             {
                 index = becy((int)GetDsnIndex(GetDsnManager()));
                 // A resolved index below 2 ends the call with no refresh, so begf never sees 0 or
@@ -30,7 +30,7 @@ internal partial class Module1
             }
         }
         // Receives either the caller's index, a negative index when the data source kind is not
-        // Multiple or Shared, or a resolved index of 2 or more.
+        // profile or materials, or a resolved index of 2 or more.
         begf(table, index);
     }
 

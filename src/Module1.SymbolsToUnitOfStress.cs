@@ -14,7 +14,7 @@ internal partial class Module1 {
     }
     /// <summary>
     /// Flushes the Symbols cache slot. A non-negative cacheIdx is used as given. A negative one
-    /// triggers a lookup, but only for Oracle9i and ODD data sources. Every Flush*Table method in
+    /// triggers a lookup, but only for profile and materials data sources. Every Flush*Table method in
     /// this class follows these same rules and differs only in the table passed to begf.
     /// </summary>
     internal static unsafe void FlushSymbolsTable(int cacheIdx) {
@@ -23,9 +23,9 @@ internal partial class Module1 {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
             // Both kinds are tested with the non-short-circuit '|', so both comparisons always
             // run. The result is the same as with '||' because neither side has side effects.
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 // This branch is reached only when the caller passed a negative index and the data
-                // source is Oracle9i or ODD. The index is then looked up through becy from the
+                // source is profile or materials. The index is then looked up through becy from the
                 // current data source. The unchecked cast means a wider value from GetDsnIndex is
                 // truncated instead of throwing an overflow exception.
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
@@ -38,7 +38,7 @@ internal partial class Module1 {
         }
         // Every other case reaches begf. That includes a non-negative cacheIdx passed through
         // unchanged, and a negative cacheIdx on any other kind of data source, which is forwarded
-        // still negative. Example: cacheIdx -1 on a non-Oracle source calls begf with -1.
+        // still negative. Example: cacheIdx -1 on another source calls begf with -1.
         begf(ASRepositoryProxyMan.eTables.Symbols, index);
     }
     internal static unsafe int GetSymbolsKey(StructSymbols* structure) {
@@ -114,7 +114,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;
@@ -178,7 +178,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;
@@ -241,7 +241,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;
@@ -304,7 +304,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;
@@ -359,7 +359,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;
@@ -425,7 +425,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;
@@ -498,7 +498,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;
@@ -570,7 +570,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;
@@ -633,7 +633,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;
@@ -703,7 +703,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;
@@ -774,7 +774,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;
@@ -837,7 +837,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;
@@ -911,7 +911,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;
@@ -974,7 +974,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;
@@ -1044,7 +1044,7 @@ internal partial class Module1 {
         int index = cacheIdx;
         if (cacheIdx < 0) {
             DsnKind dsnKind = GetDsnKind(GetDsnManager());
-            if (dsnKind == DsnKind.Oracle9i | dsnKind == DsnKind.ODD) {
+            if (dsnKind == DsnKind.DSN_PROFILE | dsnKind == DsnKind.DSN_MATERIALS) {
                 index = becy(unchecked((int)GetDsnIndex(GetDsnManager())));
                 if (index < 2) {
                     return;

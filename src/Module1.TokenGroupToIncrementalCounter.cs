@@ -17,8 +17,8 @@ internal unsafe partial class Module1
         }
 
         /// <summary>
-        /// A negative cacheIdx means "pick the slot from the current connection". For MSSQL and
-        /// Oracle connections the slot comes from the DSN index passed through becy. If that slot
+        /// A negative cacheIdx means "pick the slot from the current connection". For profile and
+        /// materials connections the slot comes from the DSN index passed through becy. If that slot
         /// is below 2, the method returns without reloading anything. For any other DSN kind, the
         /// negative value is passed to begf unchanged.
         /// </summary>
@@ -29,7 +29,7 @@ internal unsafe partial class Module1
             {
                 // GetDsnManager and GetDsnKind are called again for the second test. If the
                 // manager can change between calls, the two tests may see different connections.
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -129,14 +129,14 @@ internal unsafe partial class Module1
 
         /// <summary>
         /// Same slot selection as ReloadTokenGroupCache. A negative index becomes the DSN-derived
-        /// slot for MSSQL or Oracle, and the method stops early when that slot is below 2.
+        /// slot for profile or materials, and the method stops early when that slot is below 2.
         /// </summary>
         internal static void ReloadTokenCache(int cacheIdx)
         {
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -246,7 +246,7 @@ internal unsafe partial class Module1
         }
 
         /// <summary>
-        /// Same slot selection as the other reload methods. It applies only to MSSQL and Oracle
+        /// Same slot selection as the other reload methods. It applies only to profile and materials
         /// when cacheIdx is negative, and derived slots below 2 are skipped.
         /// </summary>
         internal static void ReloadConnectorCache(int cacheIdx)
@@ -254,7 +254,7 @@ internal unsafe partial class Module1
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -352,7 +352,7 @@ internal unsafe partial class Module1
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -452,15 +452,15 @@ internal unsafe partial class Module1
         }
 
         /// <summary>
-        /// Slot selection matches the other reload methods. A negative cacheIdx on a non-MSSQL,
-        /// non-Oracle connection reaches begf as negative.
+        /// Slot selection matches the other reload methods. A negative cacheIdx on a connection
+        /// other than profile or materials reaches begf as negative.
         /// </summary>
         internal static void ReloadMaterialOptionCache(int cacheIdx)
         {
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -557,7 +557,7 @@ internal unsafe partial class Module1
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -651,7 +651,7 @@ internal unsafe partial class Module1
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -698,7 +698,7 @@ internal unsafe partial class Module1
         }
 
         /// <summary>
-        /// Slot selection matches the other reload methods. MSSQL and Oracle connections with a
+        /// Slot selection matches the other reload methods. Profile and materials connections with a
         /// negative cacheIdx use the DSN-derived slot, and stop early when it is below 2.
         /// </summary>
         internal static void ReloadRefFormatCache(int cacheIdx)
@@ -706,7 +706,7 @@ internal unsafe partial class Module1
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -802,7 +802,7 @@ internal unsafe partial class Module1
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -900,7 +900,7 @@ internal unsafe partial class Module1
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -996,7 +996,7 @@ internal unsafe partial class Module1
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -1104,7 +1104,7 @@ internal unsafe partial class Module1
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -1221,7 +1221,7 @@ internal unsafe partial class Module1
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -1317,7 +1317,7 @@ internal unsafe partial class Module1
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -1410,7 +1410,7 @@ internal unsafe partial class Module1
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)
@@ -1521,7 +1521,7 @@ internal unsafe partial class Module1
             var index = cacheIdx;
             if (cacheIdx < 0)
             {
-                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_MSSQL || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.eDSN_ORACLE)
+                if (GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_PROFILE || GetDsnKind(GetDsnManager()) == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
                 {
                     index = becy((int)GetDsnIndex(GetDsnManager()));
                     if (index < 2)

@@ -4,29 +4,13 @@ using System.Runtime.InteropServices;
 namespace AstDSNDefinitions
 {
     /// <summary>
-    /// The kinds of data source. The pairs below the first three are the names under which the
-    /// cache refreshes test the profile and the materials kind.
+    /// The kinds of data source.
     /// </summary>
     internal enum DsnKind
     {
         DSN_PROFILE = 0,
         DSN_MATERIALS = 1,
         DSN_ACADGIS = 2,
-        SQL = DSN_PROFILE, ACCESS = DSN_MATERIALS,
-        eMSSQLNativeSQLClient = DSN_PROFILE, eODBC = DSN_MATERIALS,
-        SqlServer = DSN_PROFILE, Oracle = DSN_MATERIALS,
-        SQLServer = DSN_PROFILE,
-        ASBusiness_SQL = DSN_PROFILE, ASBusiness_ORA = DSN_MATERIALS,
-        AS_TERADATA = DSN_PROFILE, TERADATA = DSN_MATERIALS,
-        Oracle9i = DSN_PROFILE, ODD = DSN_MATERIALS,
-        _X860 = DSN_PROFILE, Pipe = DSN_MATERIALS,
-        dsnSQLServerLocalDB = DSN_PROFILE, dsnODBCSQLAnywhere = DSN_MATERIALS,
-        eDSNMSSQL = DSN_PROFILE, eDSNMSSQLLocal = DSN_MATERIALS,
-        eDSN_MSSQL = DSN_PROFILE, eDSN_ORACLE = DSN_MATERIALS,
-        eDSN_SQLServer = DSN_PROFILE, eDSN_DAO = DSN_MATERIALS,
-        eMasterDatabase = DSN_PROFILE, eRemote = DSN_MATERIALS,
-        ds_sqlServer = DSN_PROFILE, ds_oracle = DSN_MATERIALS,
-        Multiple = DSN_PROFILE, Shared = DSN_MATERIALS,
     }
 
     /// <summary>

@@ -25,15 +25,15 @@ namespace ASRepositoryProxy
 				// GetDsnManager is called again further down instead of being kept, so both calls
 				// must return the same manager for the kind and the index to match.
 				dsnKind = GetDsnKind(GetDsnManager());
-				// Only SqlServer and Oracle sources remap the slot. For any other kind, a negative
+				// Only profile and materials sources remap the slot. For any other kind, a negative
 				// cacheIdx reaches begf unchanged. For example, -1 leads to begf(table, -1).
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					// The data-source index is cast to int and passed through becy. The result
 					// replaces the caller's negative value.
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					// A remapped slot below 2 ends the call and clears nothing. For example, with
-					// Oracle, a becy result of 1 returns here, and a result of 3 leads to
+					// materials, a becy result of 1 returns here, and a result of 3 leads to
 					// begf(table, 3).
 					if (index < 2)
 					{
@@ -42,7 +42,7 @@ namespace ASRepositoryProxy
 				}
 			}
 			// This is reached with either the caller's own index, the remapped index of 2 or more,
-			// or a negative index from a non-SQL source.
+			// or a negative index from another source.
 			begf(ASRepositoryProxyMan.eTables.DET_VW_DIM_POINTTYPE, index);
 		}
 		/// <summary>
@@ -167,7 +167,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -258,8 +258,8 @@ namespace ASRepositoryProxy
 		}
 		/// <summary>
 		/// Clears the DET_VW_DIM_REQUEST_LINEAR cache slot under the shared rule: the caller's
-		/// index if it is zero or more, otherwise the remapped source index for SqlServer or
-		/// Oracle.
+		/// index if it is zero or more, otherwise the remapped source index for profile or
+		/// materials.
 		/// </summary>
 		internal static unsafe void InvalidateDimRequestLinearCache(int cacheIdx)
 		{
@@ -269,9 +269,9 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
-					// For SqlServer and Oracle, only a remapped value of 2 or more goes on to
+					// For profile and materials, only a remapped value of 2 or more goes on to
 					// begf.
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -330,7 +330,7 @@ namespace ASRepositoryProxy
 			return marshal;
 		}
 		/// <summary>
-		/// Clears the DET_VW_DIM_STRATEGY_ITEM cache slot. A negative index from a non-SQL source
+		/// Clears the DET_VW_DIM_STRATEGY_ITEM cache slot. A negative index from another source
 		/// is passed through to begf unchanged.
 		/// </summary>
 		internal static unsafe void InvalidateDimStrategyItemCache(int cacheIdx)
@@ -341,7 +341,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -407,7 +407,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -470,7 +470,7 @@ namespace ASRepositoryProxy
 			return marshal;
 		}
 		/// <summary>
-		/// Clears the DET_VW_DIM_SUM cache slot. For SqlServer and Oracle, a negative index leads
+		/// Clears the DET_VW_DIM_SUM cache slot. For profile and materials, a negative index leads
 		/// to a clear only when the remapped value is 2 or more.
 		/// </summary>
 		internal static unsafe void InvalidateDimSumCache(int cacheIdx)
@@ -481,7 +481,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -575,7 +575,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -666,7 +666,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -757,7 +757,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -840,7 +840,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -932,7 +932,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -1023,7 +1023,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -1114,7 +1114,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -1205,7 +1205,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -1296,7 +1296,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -1407,7 +1407,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
@@ -1499,7 +1499,7 @@ namespace ASRepositoryProxy
 			{
 				AstDSNDefinitions.DsnKind dsnKind;
 				dsnKind = GetDsnKind(GetDsnManager());
-				if (dsnKind == AstDSNDefinitions.DsnKind.SqlServer || dsnKind == AstDSNDefinitions.DsnKind.Oracle)
+				if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
 				{
 					index = becy((int)GetDsnIndex(GetDsnManager()));
 					if (index < 2)
