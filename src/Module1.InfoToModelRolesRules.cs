@@ -28,7 +28,7 @@ internal partial class Module1
             {
                 // GetDsnManager is called again here rather than reusing the earlier call, so both
                 // calls must refer to the same connection for the kind and the index to agree.
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Derived indexes 0 and 1 end the call with no reset. This check applies only to a
                 // derived value; an explicit cacheIdx of 0 or 1 is still passed to begf.
                 if( (index < 2))
@@ -48,7 +48,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void SetInfoKey(AstString* key, StructInfo* structure)
     {
-        bebj(((AstString*)(structure)), key);
+        bebj((AstString*)structure, key);
     }
     /// <summary>
     /// Both arguments point at records whose first field is the AstString key. If either pointer is
@@ -57,9 +57,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareInfoKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return compareValues(((AstString*)(x1)), ((AstString*)(x2)));
+            return compareValues((AstString*)x1, (AstString*)x2);
         }
         return -1;
     }
@@ -116,7 +116,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Derived 0 or 1: nothing to reset for this table.
                 if( (index < 2))
                 {
@@ -132,7 +132,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int GetInfoUpdateStructureKey(StructInfoUpdateStructure* structure)
     {
-        return (*(((int*)(structure))));
+        return *(int*)structure;
     }
     /// <summary>
     /// Copies the pointed-to value into the record's leading int. Both pointers must be valid; the
@@ -140,7 +140,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void SetInfoUpdateStructureKey(int* key, StructInfoUpdateStructure* structure)
     {
-        (*(((int*)(structure)))) = (*key);
+        *(int*)structure = *key;
     }
     /// <summary>
     /// Pointers address the leading int key of each record. A null on either side yields -1, so two
@@ -148,11 +148,11 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareInfoUpdateStructureKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
             // CompareIntsReversed decides the order; callers that sort with this comparer get that
             // function's direction, not necessarily ascending.
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
         return -1;
     }
@@ -208,7 +208,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // A derived value under 2 means return without touching the cache.
                 if( (index < 2))
                 {
@@ -223,14 +223,14 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int GetJointGroupsKey(StructJointGroups* structure)
     {
-        return (*(((int*)(structure))));
+        return *(int*)structure;
     }
     /// <summary>
     /// Overwrites only the first four bytes of the record with *key.
     /// </summary>
     internal unsafe static void SetJointGroupsKey(int* key, StructJointGroups* structure)
     {
-        (*(((int*)(structure)))) = (*key);
+        *(int*)structure = *key;
     }
     /// <summary>
     /// Null on either side gives -1; equal keys give whatever CompareIntsReversed returns for equal
@@ -238,9 +238,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareJointGroupsKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
         return -1;
     }
@@ -296,7 +296,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Derived 0 or 1 skip the reset.
                 if( (index < 2))
                 {
@@ -311,14 +311,14 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int GetKissPlateMaterialKey(StructKISSPlate_Material* structure)
     {
-        return (*(((int*)(structure))));
+        return *(int*)structure;
     }
     /// <summary>
     /// Writes *key into the record's leading int; both pointers must be valid.
     /// </summary>
     internal unsafe static void SetKissPlateMaterialKey(int* key, StructKISSPlate_Material* structure)
     {
-        (*(((int*)(structure)))) = (*key);
+        *(int*)structure = *key;
     }
     /// <summary>
     /// Returns -1 whenever a pointer is null, so null entries always sort as "less" in either
@@ -326,9 +326,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareKissPlateMaterialKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
         return -1;
     }
@@ -384,7 +384,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Example: derived index 1 returns here; derived 5 resets cache 5.
                 if( (index < 2))
                 {
@@ -399,23 +399,23 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int GetKissApplicationKey(StructKISS_Application* structure)
     {
-        return (*(((int*)(structure))));
+        return *(int*)structure;
     }
     /// <summary>
     /// Assigns the key in place; the record must already be allocated.
     /// </summary>
     internal unsafe static void SetKissApplicationKey(int* key, StructKISS_Application* structure)
     {
-        (*(((int*)(structure)))) = (*key);
+        *(int*)structure = *key;
     }
     /// <summary>
     /// -1 on any null argument; otherwise the result comes from CompareIntsReversed.
     /// </summary>
     internal unsafe static int CompareKissApplicationKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
         return -1;
     }
@@ -471,7 +471,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Indexes 0 and 1 from the lookup mean there is nothing to reset.
                 if( (index < 2))
                 {
@@ -486,23 +486,23 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int GetKissMaterialConversionKey(StructKISS_Material_Conversion* structure)
     {
-        return (*(((int*)(structure))));
+        return *(int*)structure;
     }
     /// <summary>
     /// Stores *key at offset zero of the record.
     /// </summary>
     internal unsafe static void SetKissMaterialConversionKey(int* key, StructKISS_Material_Conversion* structure)
     {
-        (*(((int*)(structure)))) = (*key);
+        *(int*)structure = *key;
     }
     /// <summary>
     /// Null on either side gives -1, never 0.
     /// </summary>
     internal unsafe static int CompareKissMaterialConversionKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
         return -1;
     }
@@ -558,7 +558,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Early return for a derived index below 2.
                 if( (index < 2))
                 {
@@ -573,23 +573,23 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int GetKissProfileConversionKey(StructKISS_Profile_Conversion* structure)
     {
-        return (*(((int*)(structure))));
+        return *(int*)structure;
     }
     /// <summary>
     /// Overwrites the record's first int.
     /// </summary>
     internal unsafe static void SetKissProfileConversionKey(int* key, StructKISS_Profile_Conversion* structure)
     {
-        (*(((int*)(structure)))) = (*key);
+        *(int*)structure = *key;
     }
     /// <summary>
     /// -1 for null input; two nulls are not equal here.
     /// </summary>
     internal unsafe static int CompareKissProfileConversionKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
         return -1;
     }
@@ -645,7 +645,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // A derived 0 or 1 leaves the cache as it is.
                 if( (index < 2))
                 {
@@ -661,7 +661,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void SetLanguageStringsKey(AstString* key, StructLanguageDependent_Strings* structure)
     {
-        bebj(((AstString*)(structure)), key);
+        bebj((AstString*)structure, key);
     }
     /// <summary>
     /// Both pointers address AstString keys at the start of their records; a null on either side
@@ -669,9 +669,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareLanguageStringsKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return compareValues(((AstString*)(x1)), ((AstString*)(x2)));
+            return compareValues((AstString*)x1, (AstString*)x2);
         }
         return -1;
     }
@@ -726,7 +726,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Derived below 2: return with no reset.
                 if( (index < 2))
                 {
@@ -741,23 +741,23 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int GetLinetypesKey(StructLinetypes* structure)
     {
-        return (*(((int*)(structure))));
+        return *(int*)structure;
     }
     /// <summary>
     /// Writes the key into the leading int.
     /// </summary>
     internal unsafe static void SetLinetypesKey(int* key, StructLinetypes* structure)
     {
-        (*(((int*)(structure)))) = (*key);
+        *(int*)structure = *key;
     }
     /// <summary>
     /// -1 when either pointer is null.
     /// </summary>
     internal unsafe static int CompareLinetypesKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
         return -1;
     }
@@ -813,7 +813,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Early return for derived 0 or 1.
                 if( (index < 2))
                 {
@@ -828,23 +828,23 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int GetMapInternToExternKey(StructMapInternToExtern* structure)
     {
-        return (*(((int*)(structure))));
+        return *(int*)structure;
     }
     /// <summary>
     /// Sets the int at the record's start from *key.
     /// </summary>
     internal unsafe static void SetMapInternToExternKey(int* key, StructMapInternToExtern* structure)
     {
-        (*(((int*)(structure)))) = (*key);
+        *(int*)structure = *key;
     }
     /// <summary>
     /// Returns -1 on null; otherwise defers to CompareIntsReversed.
     /// </summary>
     internal unsafe static int CompareMapInternToExternKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
         return -1;
     }
@@ -899,7 +899,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Derived index under 2 ends the call.
                 if( (index < 2))
                 {
@@ -952,7 +952,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Example: derived index 0 returns here without a reset.
                 if( (index < 2))
                 {
@@ -968,16 +968,16 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void SetMaterialConnectorKey(AstString* key, StructMaterialConnector* structure)
     {
-        bebj(((AstString*)(structure)), key);
+        bebj((AstString*)structure, key);
     }
     /// <summary>
     /// String keys are compared with compareValues; a null on either side yields -1.
     /// </summary>
     internal unsafe static int CompareMaterialConnectorKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return compareValues(((AstString*)(x1)), ((AstString*)(x2)));
+            return compareValues((AstString*)x1, (AstString*)x2);
         }
         return -1;
     }
@@ -1032,7 +1032,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Derived 0 or 1 return early.
                 if( (index < 2))
                 {
@@ -1047,23 +1047,23 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int GetMaterialConversionKey(StructMaterialConversion* structure)
     {
-        return (*(((int*)(structure))));
+        return *(int*)structure;
     }
     /// <summary>
     /// Replaces the leading int with *key.
     /// </summary>
     internal unsafe static void SetMaterialConversionKey(int* key, StructMaterialConversion* structure)
     {
-        (*(((int*)(structure)))) = (*key);
+        *(int*)structure = *key;
     }
     /// <summary>
     /// -1 on any null pointer.
     /// </summary>
     internal unsafe static int CompareMaterialConversionKeys2(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
         return -1;
     }
@@ -1110,7 +1110,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Nothing is reset when the derived index is below 2.
                 if( (index < 2))
                 {
@@ -1125,23 +1125,23 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int GetMaterialGroupsKey(StructMaterialGroups* structure)
     {
-        return (*(((int*)(structure))));
+        return *(int*)structure;
     }
     /// <summary>
     /// Key written to the first four bytes.
     /// </summary>
     internal unsafe static void SetMaterialGroupsKey(int* key, StructMaterialGroups* structure)
     {
-        (*(((int*)(structure)))) = (*key);
+        *(int*)structure = *key;
     }
     /// <summary>
     /// Null on either side gives -1.
     /// </summary>
     internal unsafe static int CompareMaterialGroupsKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
         return -1;
     }
@@ -1188,7 +1188,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Derived 0 or 1 skip the reset.
                 if( (index < 2))
                 {
@@ -1220,7 +1220,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Early return for a derived index below 2.
                 if( (index < 2))
                 {
@@ -1235,23 +1235,23 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int GetObjectTypeKey(StructObject_Type* structure)
     {
-        return (*(((int*)(structure))));
+        return *(int*)structure;
     }
     /// <summary>
     /// Writes *key into the record's leading int.
     /// </summary>
     internal unsafe static void SetObjectTypeKey(int* key, StructObject_Type* structure)
     {
-        (*(((int*)(structure)))) = (*key);
+        *(int*)structure = *key;
     }
     /// <summary>
     /// -1 when either pointer is null; otherwise CompareIntsReversed decides.
     /// </summary>
     internal unsafe static int CompareObjectTypeKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
         return -1;
     }
@@ -1299,7 +1299,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // A derived 0 or 1 means return without a reset.
                 if( (index < 2))
                 {
@@ -1314,16 +1314,16 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void SetProfileMasterTableKey(AstString* key, StructProfileMasterTable* structure)
     {
-        bebj(((AstString*)(structure)), key);
+        bebj((AstString*)structure, key);
     }
     /// <summary>
     /// Compares the leading AstString of each record; -1 on any null.
     /// </summary>
     internal unsafe static int CompareProfileMasterTableKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return compareValues(((AstString*)(x1)), ((AstString*)(x2)));
+            return compareValues((AstString*)x1, (AstString*)x2);
         }
         return -1;
     }
@@ -1333,9 +1333,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareProfileMasterTableNames(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return compareValues(((AstString*)(x1)), ((AstString*)(x2)));
+            return compareValues((AstString*)x1, (AstString*)x2);
         }
         return -1;
     }
@@ -1353,7 +1353,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Derived index under 2 returns early.
                 if( (index < 2))
                 {
@@ -1368,16 +1368,16 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void SetModelRoleKey(AstString* key, StructModelRole* structure)
     {
-        bebj(((AstString*)(structure)), key);
+        bebj((AstString*)structure, key);
     }
     /// <summary>
     /// Null on either side yields -1; otherwise compareValues orders the keys.
     /// </summary>
     internal unsafe static int CompareModelRoleKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return compareValues(((AstString*)(x1)), ((AstString*)(x2)));
+            return compareValues((AstString*)x1, (AstString*)x2);
         }
         return -1;
     }
@@ -1403,7 +1403,7 @@ internal partial class Module1
             AstDSNDefinitions.DsnKind kind = afic(GetDsnManager());
             if( (kind == AstDSNDefinitions.DsnKind.DSN_PROFILE || kind == AstDSNDefinitions.DsnKind.DSN_MATERIALS))
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // Example: derived index 1 returns; derived 2 resets cache 2.
                 if( (index < 2))
                 {
@@ -1418,23 +1418,23 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int GetModelRolesRulesKey(StructModelRolesRules* structure)
     {
-        return (*(((int*)(structure))));
+        return *(int*)structure;
     }
     /// <summary>
     /// Stores *key into the first int of the record.
     /// </summary>
     internal unsafe static void SetModelRolesRulesKey(int* key, StructModelRolesRules* structure)
     {
-        (*(((int*)(structure)))) = (*key);
+        *(int*)structure = *key;
     }
     /// <summary>
     /// -1 on null input, so nulls never compare equal.
     /// </summary>
     internal unsafe static int CompareModelRolesRulesKeys(void* x1, void* x2)
     {
-        if( ((x1 != null) && (x2 != null)))
+        if ((x1 != null) && (x2 != null))
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
         return -1;
     }

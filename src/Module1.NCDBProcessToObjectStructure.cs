@@ -62,7 +62,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetNCDBProcessKey(StructNCDBProcess* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
@@ -72,7 +72,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void SetNCDBProcessKey(int* key, StructNCDBProcess* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -83,7 +83,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareNCDBProcessKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -201,13 +201,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetNCDBProcessStepKey(StructNCDBProcessStep* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
     internal static unsafe void SetNCDBProcessStepKey(int* key, StructNCDBProcessStep* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -216,7 +216,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareNCDBProcessStepKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -310,13 +310,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetNCDBStyleKey(StructNCDBStyle* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
     internal static unsafe void SetNCDBStyleKey(int* key, StructNCDBStyle* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -325,7 +325,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareNCDBStyleKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -418,13 +418,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetNCDXFOutputFileVersionKey(StructNCDXFOutputFileVersion* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
     internal static unsafe void SetNCDXFOutputFileVersionKey(int* key, StructNCDXFOutputFileVersion* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -433,7 +433,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareNCDXFOutputFileVersionKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -526,13 +526,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetNecessaryViewsConfigurationKey(StructNecessaryViewsConfiguration* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
     internal static unsafe void SetNecessaryViewsConfigurationKey(int* key, StructNecessaryViewsConfiguration* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -541,7 +541,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareNecessaryViewsConfigurationKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -634,13 +634,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetNodeSupportTypeKey(StructNodeSupportType* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
     internal static unsafe void SetNodeSupportTypeKey(int* key, StructNodeSupportType* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -649,7 +649,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareNodeSupportTypeKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -744,7 +744,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void SetNotesKey(AstString* key, StructNotes* structure)
     {
-        bebj(((AstString*)(structure)), key);
+        bebj((AstString*)structure, key);
     }
 
 
@@ -752,7 +752,7 @@ internal partial class Module1
     {
         // String keys are compared by compareValues rather than the reversed int compare. Null on
         // either side still yields -1.
-        return ((x1 != null) && (x2 != null) ? compareValues(((AstString*)(x1)), ((AstString*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? compareValues((AstString*)x1, (AstString*)x2) : -1);
     }
 
 
@@ -845,13 +845,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetNSAModuleDefinitionKey(StructNSAModuleDefinition* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
     internal static unsafe void SetNSAModuleDefinitionKey(int* key, StructNSAModuleDefinition* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -860,7 +860,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareNSAModuleDefinitionKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -953,13 +953,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetNSAModuleDllSignedKey(StructNSAModuleDllSigned* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
     internal static unsafe void SetNSAModuleDllSignedKey(int* key, StructNSAModuleDllSigned* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -968,7 +968,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareNSAModuleDllSignedKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -1061,13 +1061,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetNSAModuleKey(StructNSAModule* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
     internal static unsafe void SetNSAModuleKey(int* key, StructNSAModule* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -1076,7 +1076,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareNSAModuleKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -1169,13 +1169,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetNumberingDataRangeKey(StructNumberingDataRange* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
     internal static unsafe void SetNumberingDataRangeKey(int* key, StructNumberingDataRange* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -1184,7 +1184,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareNumberingDataRangeKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -1277,13 +1277,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetNumberingMethodKey(StructNumberingMethod* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
     internal static unsafe void SetNumberingMethodKey(int* key, StructNumberingMethod* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -1292,7 +1292,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareNumberingMethodKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -1385,13 +1385,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetNumberingPrefixKey(StructNumberingPrefix* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
     internal static unsafe void SetNumberingPrefixKey(int* key, StructNumberingPrefix* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -1400,7 +1400,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareNumberingPrefixKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -1493,13 +1493,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetNumberingPrefixProfileKey(StructNumberingPrefixProfile* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
     internal static unsafe void SetNumberingPrefixProfileKey(int* key, StructNumberingPrefixProfile* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -1508,7 +1508,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareNumberingPrefixProfileKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -1589,13 +1589,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetObjectGroupKey(StructObjectGroup* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
     internal static unsafe void SetObjectGroupKey(int* key, StructObjectGroup* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -1604,7 +1604,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareObjectGroupKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -1700,13 +1700,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetObjectLayerAssignmentKey(StructObjectLayerAssignment* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 
     internal static unsafe void SetObjectLayerAssignmentKey(int* key, StructObjectLayerAssignment* structure)
     {
-        *((int*)(structure)) = *(key);
+        *(int*)structure = *(key);
     }
 
 
@@ -1715,7 +1715,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareObjectLayerAssignmentKeys(void* x1, void* x2)
     {
-        return ((x1 != null) && (x2 != null) ? CompareIntsReversed(((int*)(x1)), ((int*)(x2))) : -1);
+        return ((x1 != null) && (x2 != null) ? CompareIntsReversed((int*)x1, (int*)x2) : -1);
     }
 
 
@@ -1824,7 +1824,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetObjectStructureKey(StructObjectStructure* structure)
     {
-        return *((int*)(structure));
+        return *(int*)structure;
     }
 
 

@@ -27,13 +27,13 @@ internal partial class Module1
             // the index must come from the same current data source, so nothing may switch it in
             // between.
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // A resolved index below 2 ends the refresh silently, and begf is not called. This
                 // floor applies only to indices resolved through becy, never to an explicit
                 // cacheIdx such as 0 or 1.
-                if ((index < 2))
+                if (index < 2)
                 {
                     return;
                 }
@@ -140,10 +140,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -180,12 +180,11 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareProcessScaleOverrideKeys(void* x1, void* x2)
     {
-        if (((x1 != null) 
-                    && (x2 != null)))
+        if (x1 != null && x2 != null)
         {
             // The ordering comes from CompareIntsReversed. Any sort or search using this comparer
             // must use the same one, or lookups miss.
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
 
         return -1;
@@ -260,10 +259,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -298,10 +297,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareProcessSelectionKeys(void* x1, void* x2)
     {
-        if (((x1 != null) 
-                    && (x2 != null)))
+        if (x1 != null && x2 != null)
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
 
         return -1;
@@ -367,10 +365,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -400,10 +398,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareProcessSortKeys(void* x1, void* x2)
     {
-        if (((x1 != null) 
-                    && (x2 != null)))
+        if (x1 != null && x2 != null)
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
 
         return -1;
@@ -468,10 +465,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -501,10 +498,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareProcessStepKeys(void* x1, void* x2)
     {
-        if (((x1 != null) 
-                    && (x2 != null)))
+        if (x1 != null && x2 != null)
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
 
         return -1;
@@ -569,10 +565,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -602,10 +598,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareProcessStepPreconditionKeys(void* x1, void* x2)
     {
-        if (((x1 != null) 
-                    && (x2 != null)))
+        if (x1 != null && x2 != null)
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
 
         return -1;
@@ -671,10 +666,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -704,10 +699,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareReferenceAxisKeys(void* x1, void* x2)
     {
-        if (((x1 != null) 
-                    && (x2 != null)))
+        if (x1 != null && x2 != null)
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
 
         return -1;
@@ -772,10 +766,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -863,10 +857,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -896,10 +890,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareStyleMapKeys(void* x1, void* x2)
     {
-        if (((x1 != null) 
-                    && (x2 != null)))
+        if (x1 != null && x2 != null)
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
 
         return -1;
@@ -971,10 +964,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -1045,10 +1038,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -1078,10 +1071,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareStyleOverridesKeys(void* x1, void* x2)
     {
-        if (((x1 != null) 
-                    && (x2 != null)))
+        if (x1 != null && x2 != null)
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
 
         return -1;
@@ -1146,10 +1138,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -1179,10 +1171,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareVisibilityStatusKeys(void* x1, void* x2)
     {
-        if (((x1 != null) 
-                    && (x2 != null)))
+        if (x1 != null && x2 != null)
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
 
         return -1;
@@ -1247,10 +1238,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -1280,10 +1271,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareAnnotationTypeKeys(void* x1, void* x2)
     {
-        if (((x1 != null) 
-                    && (x2 != null)))
+        if (x1 != null && x2 != null)
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
 
         return -1;
@@ -1348,10 +1338,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -1446,10 +1436,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -1520,10 +1510,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -1553,10 +1543,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareBaseCategoryKeys(void* x1, void* x2)
     {
-        if (((x1 != null) 
-                    && (x2 != null)))
+        if (x1 != null && x2 != null)
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
 
         return -1;
@@ -1621,10 +1610,10 @@ internal partial class Module1
         if (cacheIdx < 0)
         {
             AstDSNDefinitions.DsnKind dsnKind = afic(GetDsnManager());
-            if ((dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE))
+            if (dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS || dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE)
             {
-                index = becy(((int)(GetDsnIndex(GetDsnManager()))));
-                if ((index < 2))
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2)
                 {
                     return;
                 }
@@ -1654,10 +1643,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareExternalObjectKeys(void* x1, void* x2)
     {
-        if (((x1 != null) 
-                    && (x2 != null)))
+        if (x1 != null && x2 != null)
         {
-            return CompareIntsReversed(((int*)(x1)), ((int*)(x2)));
+            return CompareIntsReversed((int*)x1, (int*)x2);
         }
 
         return -1;
