@@ -15,35 +15,29 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshCrossBarCache(int cacheIdx)
     {
-        int num = cacheIdx;
+        int index = cacheIdx;
         // A negative index is the signal to derive one. Zero counts as a real index and skips the
         // lookup.
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        if (cacheIdx < 0)
         {
             // The connection kind is read before anything else, because only profile and materials
             // connections get a derived index.
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
             // For any other connection kind the negative cacheIdx is not replaced and reaches begf
             // as it is, for example -1.
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
                 // The connection's DSN index is passed through becy, and the result replaces
                 // cacheIdx.
-                num = becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // A derived value below 2, for example 0 or 1, ends the call without calling begf,
                 // so the cache is left as it was. This cutoff only applies to derived values. A
                 // caller that passes 0 or 1 directly still reaches begf.
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                if (index < 2) return;
             }
         }
         // Both paths end here, with the caller's index or the derived one that was 2 or more.
-        begf(ASRepositoryProxyMan.eTables.CrossBar, num);
+        begf(ASRepositoryProxyMan.eTables.CrossBar, index);
     }
 
     /// <summary>
@@ -65,10 +59,8 @@ internal partial class Module1
     {
         // Uses the non-short-circuit &, so both null checks always run. Neither pointer is read
         // before both checks pass.
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = compareValues((AstString*)x1, (AstString*)x2);
         }
@@ -150,23 +142,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshCrossBarSpacingCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.CrossBarSpacing, num);
+        begf(ASRepositoryProxyMan.eTables.CrossBarSpacing, index);
     }
 
     /// <summary>
@@ -193,10 +179,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareCrossBarSpacingKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = CompareIntsReversed((int*)x1, (int*)x2);
         }
@@ -271,23 +255,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDateTimeFormatCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DateTimeFormat, num);
+        begf(ASRepositoryProxyMan.eTables.DateTimeFormat, index);
     }
 
     /// <summary>
@@ -311,10 +289,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDateTimeFormatKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = CompareIntsReversed((int*)x1, (int*)x2);
         }
@@ -370,23 +346,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDefaultDblCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DefaultDblOptions, num);
+        begf(ASRepositoryProxyMan.eTables.DefaultDblOptions, index);
     }
 
     /// <summary>
@@ -403,10 +373,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDefaultDblKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = compareValues((AstString*)x1, (AstString*)x2);
         }
@@ -466,23 +434,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDefaultIntCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DefaultIntOptions, num);
+        begf(ASRepositoryProxyMan.eTables.DefaultIntOptions, index);
     }
 
     /// <summary>
@@ -499,10 +461,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDefaultIntKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = compareValues((AstString*)x1, (AstString*)x2);
         }
@@ -558,23 +518,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDefaultStrCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DefaultStrOptions, num);
+        begf(ASRepositoryProxyMan.eTables.DefaultStrOptions, index);
     }
 
     /// <summary>
@@ -590,10 +544,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDefaultStrKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = compareValues((AstString*)x1, (AstString*)x2);
         }
@@ -659,23 +611,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDegreeOfFreedomCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DegreeOfFreedom, num);
+        begf(ASRepositoryProxyMan.eTables.DegreeOfFreedom, index);
     }
 
     internal static unsafe int ReadDegreeOfFreedomKey(StructDegreeOfFreedom* structure)
@@ -693,10 +639,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDegreeOfFreedomKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = CompareIntsReversed((int*)x1, (int*)x2);
         }
@@ -762,23 +706,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDepthStatusCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DepthStatus, num);
+        begf(ASRepositoryProxyMan.eTables.DepthStatus, index);
     }
 
     internal static unsafe int ReadDepthStatusKey(StructDepthStatus* structure)
@@ -796,10 +734,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDepthStatusKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = CompareIntsReversed((int*)x1, (int*)x2);
         }
@@ -865,23 +801,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDetAcadSettingsCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DetAcadSettings, num);
+        begf(ASRepositoryProxyMan.eTables.DetAcadSettings, index);
     }
 
     internal static unsafe int ReadDetAcadSettingsKey(StructDetAcadSettings* structure)
@@ -899,10 +829,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDetAcadSettingsKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = CompareIntsReversed((int*)x1, (int*)x2);
         }
@@ -968,23 +896,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDetailAreaTypeCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DetailAreaType, num);
+        begf(ASRepositoryProxyMan.eTables.DetailAreaType, index);
     }
 
     internal static unsafe int ReadDetailAreaTypeKey(StructDetailAreaType* structure)
@@ -1002,10 +924,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDetailAreaTypeKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = CompareIntsReversed((int*)x1, (int*)x2);
         }
@@ -1071,23 +991,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDetailDepthPositionCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DetailDepthPosition, num);
+        begf(ASRepositoryProxyMan.eTables.DetailDepthPosition, index);
     }
 
     internal static unsafe int ReadDetailDepthPositionKey(StructDetailDepthPosition* structure)
@@ -1105,10 +1019,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDetailDepthPositionKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = CompareIntsReversed((int*)x1, (int*)x2);
         }
@@ -1174,23 +1086,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDetailFilenameSelectorCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DetailFilenameSelector, num);
+        begf(ASRepositoryProxyMan.eTables.DetailFilenameSelector, index);
     }
 
     internal static unsafe int ReadDetailFilenameSelectorKey(StructDetailFilenameSelector* structure)
@@ -1208,10 +1114,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDetailFilenameSelectorKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = CompareIntsReversed((int*)x1, (int*)x2);
         }
@@ -1277,23 +1181,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDetailMasterCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DetailMaster, num);
+        begf(ASRepositoryProxyMan.eTables.DetailMaster, index);
     }
 
     internal static unsafe int ReadDetailMasterKey(StructDetailMaster* structure)
@@ -1311,10 +1209,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDetailMasterKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = CompareIntsReversed((int*)x1, (int*)x2);
         }
@@ -1387,23 +1283,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDetailOrientationCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DetailOrientation, num);
+        begf(ASRepositoryProxyMan.eTables.DetailOrientation, index);
     }
 
     internal static unsafe int ReadDetailOrientationKey(StructDetailOrientation* structure)
@@ -1421,10 +1311,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDetailOrientationKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = CompareIntsReversed((int*)x1, (int*)x2);
         }
@@ -1490,23 +1378,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDetailOutputFileVersionCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DetailOutputFileVersion, num);
+        begf(ASRepositoryProxyMan.eTables.DetailOutputFileVersion, index);
     }
 
     internal static unsafe int ReadDetailOutputFileVersionKey(StructDetailOutputFileVersion* structure)
@@ -1524,10 +1406,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDetailOutputFileVersionKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = CompareIntsReversed((int*)x1, (int*)x2);
         }
@@ -1593,23 +1473,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDetailProcessCategoryCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DetailProcessCategory, num);
+        begf(ASRepositoryProxyMan.eTables.DetailProcessCategory, index);
     }
 
     internal static unsafe int ReadDetailProcessCategoryKey(StructDetailProcessCategory* structure)
@@ -1627,10 +1501,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDetailProcessCategoryKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = CompareIntsReversed((int*)x1, (int*)x2);
         }
@@ -1696,23 +1568,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RefreshDetailProcessDefinitionCache(int cacheIdx)
     {
-        int num = cacheIdx;
-        bool flag = cacheIdx < 0;
-        bool flag2 = flag;
-        if (flag2)
+        int index = cacheIdx;
+        if (cacheIdx < 0)
         {
             DsnKind dsn = afic(GetDsnManager());
-            DsnKind dsn2 = dsn;
-            bool flag3 = dsn2 == DsnKind.DSN_PROFILE || dsn2 == DsnKind.DSN_MATERIALS;
-            bool flag4 = flag3;
-            if (flag4)
+            if (dsn == DsnKind.DSN_PROFILE || dsn == DsnKind.DSN_MATERIALS)
             {
-                num = becy((int)GetDsnIndex(GetDsnManager()));
-                bool isResult3 = num < 2;
-                if (isResult3) return;
+                index = becy((int)GetDsnIndex(GetDsnManager()));
+                if (index < 2) return;
             }
         }
-        begf(ASRepositoryProxyMan.eTables.DetailProcessDefinition, num);
+        begf(ASRepositoryProxyMan.eTables.DetailProcessDefinition, index);
     }
 
     internal static unsafe int ReadDetailProcessDefinitionKey(StructDetailProcessDefinition* structure)
@@ -1730,10 +1596,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int CompareDetailProcessDefinitionKeys(void* x1, void* x2)
     {
-        bool flag = x1 != null & x2 != null;
-        bool flag2 = flag;
-        int result;
-        if (flag2)
+                int result;
+        if (x1 != null & x2 != null)
         {
             result = CompareIntsReversed((int*)x1, (int*)x2);
         }

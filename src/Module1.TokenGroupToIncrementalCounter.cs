@@ -45,10 +45,7 @@ internal unsafe partial class Module1
 
         internal static int ReadTokenGroupKey(StructGenericStringTokenGroup* structure)
         {
-            var result = 0;
-            result = structure->TokenGroupID;
-
-            return result;
+            return structure->TokenGroupID;
         }
 
         internal static void WriteTokenGroupKey(int* key, StructGenericStringTokenGroup* structure)
@@ -150,10 +147,7 @@ internal unsafe partial class Module1
 
         internal static int ReadTokenKey(StructGenericStringToken* structure)
         {
-            var result = 0;
-            result = structure->TokenID;
-
-            return result;
+            return structure->TokenID;
         }
 
         internal static void WriteTokenKey(int* key, StructGenericStringToken* structure)
@@ -268,10 +262,7 @@ internal unsafe partial class Module1
 
         internal static int ReadConnectorKey(StructGratingConnector* structure)
         {
-            var result = 0;
-            result = structure->GratingConnectorID;
-
-            return result;
+            return structure->GratingConnectorID;
         }
 
         internal static void WriteConnectorKey(int* key, StructGratingConnector* structure)
@@ -366,10 +357,7 @@ internal unsafe partial class Module1
 
         internal static int ReadConnectorTypeKey(StructGratingConnectorType* structure)
         {
-            var result = 0;
-            result = structure->GratingConnectorTypeID;
-
-            return result;
+            return structure->GratingConnectorTypeID;
         }
 
         internal static void WriteConnectorTypeKey(int* key, StructGratingConnectorType* structure)
@@ -474,10 +462,7 @@ internal unsafe partial class Module1
 
         internal static int ReadMaterialOptionKey(StructGratingMaterialOption* structure)
         {
-            var result = 0;
-            result = structure->GratingMaterialOptionID;
-
-            return result;
+            return structure->GratingMaterialOptionID;
         }
 
         internal static void WriteMaterialOptionKey(int* key, StructGratingMaterialOption* structure)
@@ -720,10 +705,7 @@ internal unsafe partial class Module1
 
         internal static int ReadRefFormatKey(StructGridReferenceTokenFormat* structure)
         {
-            var result = 0;
-            result = structure->GridReferenceTokenFormatID;
-
-            return result;
+            return structure->GridReferenceTokenFormatID;
         }
 
         internal static void WriteRefFormatKey(int* key, StructGridReferenceTokenFormat* structure)
@@ -816,10 +798,7 @@ internal unsafe partial class Module1
 
         internal static int ReadJointAssignmentKey(StructGroupsJointAssignment* structure)
         {
-            var result = 0;
-            result = structure->GroupsJointAssignmentID;
-
-            return result;
+            return structure->GroupsJointAssignmentID;
         }
 
         internal static void WriteJointAssignmentKey(int* key, StructGroupsJointAssignment* structure)
@@ -914,10 +893,7 @@ internal unsafe partial class Module1
 
         internal static int ReadApplicationKey(StructALDENOR_Application* structure)
         {
-            var result = 0;
-            result = structure->ALDENORAppID;
-
-            return result;
+            return structure->ALDENORAppID;
         }
 
         internal static void WriteApplicationKey(int* key, StructALDENOR_Application* structure)
@@ -1010,10 +986,7 @@ internal unsafe partial class Module1
 
         internal static int ReadMaterialConversionKey(StructALDENOR_Material_Conversion* structure)
         {
-            var result = 0;
-            result = structure->ALDENORMaterialConversionID;
-
-            return result;
+            return structure->ALDENORMaterialConversionID;
         }
 
         internal static void WriteMaterialConversionKey(int* key, StructALDENOR_Material_Conversion* structure)
@@ -1118,10 +1091,7 @@ internal unsafe partial class Module1
 
         internal static int ReadProfileConversionKey(StructALDENOR_Profile_Conversion* structure)
         {
-            var result = 0;
-            result = structure->ALDENORProfileConversionID;
-
-            return result;
+            return structure->ALDENORProfileConversionID;
         }
 
         internal static void WriteProfileConversionKey(int* key, StructALDENOR_Profile_Conversion* structure)
@@ -1235,10 +1205,7 @@ internal unsafe partial class Module1
 
         internal static int ReadHatchesMapKey(StructHatchesMap* structure)
         {
-            var result = 0;
-            result = structure->HatchesMapID;
-
-            return result;
+            return structure->HatchesMapID;
         }
 
         internal static void WriteHatchesMapKey(int* key, StructHatchesMap* structure)
@@ -1424,10 +1391,7 @@ internal unsafe partial class Module1
 
         internal static int ReadHrlDefinitionKey(StructHRLDefinition* structure)
         {
-            var result = 0;
-            result = structure->HRLDefinitionID;
-
-            return result;
+            return structure->HRLDefinitionID;
         }
 
         internal static void WriteHrlDefinitionKey(int* key, StructHRLDefinition* structure)
@@ -1539,10 +1503,7 @@ internal unsafe partial class Module1
         /// </summary>
         internal static int ReadIncrementalCounterKey(StructIncrementalCounter* structure)
         {
-            var result = 0;
-            result = structure->TheValue;
-
-            return result;
+            return structure->TheValue;
         }
 
         /// <summary>
