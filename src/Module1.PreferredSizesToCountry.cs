@@ -21,7 +21,7 @@ internal unsafe partial class Module1
                 // The index comes from becy applied to the data source manager's own index. Both
                 // calls read GetDsnManager() afresh, so the kind check and the index lookup can
                 // each see a different manager if it changes between them.
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 // A resolved index of 0 or 1 ends the call without touching the cache. Only a
                 // resolved value of 2 or more reaches begf.
                 if (index < 2)
@@ -82,7 +82,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -124,7 +124,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -164,7 +164,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -204,7 +204,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -249,7 +249,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -287,7 +287,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -322,7 +322,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -358,7 +358,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -396,7 +396,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -428,7 +428,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -467,7 +467,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -506,7 +506,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -549,7 +549,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -606,7 +606,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -646,7 +646,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;
@@ -686,7 +686,7 @@ internal unsafe partial class Module1
             var dsnKind = GetDsnKind(GetDsnManager());
             if (dsnKind == AstDSNDefinitions.DsnKind.DSN_PROFILE || dsnKind == AstDSNDefinitions.DsnKind.DSN_MATERIALS)
             {
-                index = (int)becy((int)GetDsnIndex(GetDsnManager()));
+                index = becy((int)GetDsnIndex(GetDsnManager()));
                 if (index < 2)
                 {
                     return;

@@ -505,7 +505,7 @@ internal partial class Module1
                 // failed construction does not leak the 84 bytes.
                 if (!constructed)
                 {
-                    delete((void*)memory, 84ul);
+                    delete(memory, 84ul);
                 }
             }
 
