@@ -1,10 +1,3 @@
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
-using System.Security;
-using ASDataObjects;
-using ASRepository;
-using ASRepositoryProxyMan;
-
 internal partial class Module1
 {
     /// <summary>

@@ -1,9 +1,4 @@
-using ASDataObjects;
-using ASRepository;
 using System;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
-using System.Security;
 
 internal partial class Module1
 {

@@ -1,9 +1,5 @@
 #pragma warning disable RCS1036
 
-using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
-using System.Security;
-
 internal partial class Module1
 {
     /// <summary>

@@ -1,6 +1,3 @@
-using System.Runtime.CompilerServices;
-using System.Security;
-
 internal partial class Module1
 {
     internal unsafe static StructInfoMarshal* AssignInfoMarshal(StructInfoMarshal* target, StructInfoMarshal* source)

@@ -1,9 +1,3 @@
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
-using System.Security;
-using ASDataObjects;
-using ASRepository;
-
 internal partial class Module1
 {
     // ---- Native dispatch helpers: ObjectStructure -------------------------

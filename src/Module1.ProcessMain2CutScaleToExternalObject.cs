@@ -1,6 +1,3 @@
-using System.Runtime.CompilerServices;
-using System.Security;
-
 internal partial class Module1
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using AstDSNDefinitions;
 #pragma warning disable 0109
 
 internal partial class Module1

@@ -1,7 +1,3 @@
-using System.Runtime.InteropServices;
-using System.Security;
-using ASRepository;
-
 internal partial class Module1
 {
     internal static unsafe int FindConnectionProfileRow(

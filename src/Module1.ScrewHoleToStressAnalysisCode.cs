@@ -1,6 +1,3 @@
-using ASDataObjects;
-using ASRepository;
-
 internal partial class Module1
 {
     /// <summary>
