@@ -196,14 +196,10 @@ internal partial class Module1
         obj = null;
         if (becv(cellData) == AstItemType.BaseTypes.TYPE_INTEGER)
         {
-            // Presetting obj to a boxed zero has no effect on the result, because it is
-            // overwritten on the next line.
-            obj = 0;
             obj = becu(cellData);
         }
         else if (becv(cellData) == AstItemType.BaseTypes.TYPE_REAL)
         {
-            obj = 0.0;
             obj = bect(cellData);
         }
         else if (becv(cellData) == AstItemType.BaseTypes.TYPE_INSTRING)
