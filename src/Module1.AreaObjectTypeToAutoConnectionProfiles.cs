@@ -3,9 +3,9 @@ internal partial class Module1
     /// <summary>
     /// The cache slot of a data source index: data source i caches in slot i.
     /// </summary>
-    internal static int becy(int p0)
+    internal static int becy(int dsnIndex)
     {
-        return p0;
+        return dsnIndex;
     }
 
     /// <summary>
@@ -13,10 +13,10 @@ internal partial class Module1
     /// below depend on this order. A cache index of 0 or more bumps that slot's generation, growing
     /// the table's slot list to reach it; a negative one bumps every slot of the table.
     /// </summary>
-    internal static void begf(ASRepositoryProxyMan.eTables p0, int p1)
+    internal static void begf(ASRepositoryProxyMan.eTables table, int cacheIdx)
     {
-        System.Collections.Generic.List<int> slots = CacheSlots(p0);
-        if (p1 < 0)
+        System.Collections.Generic.List<int> slots = CacheSlots(table);
+        if (cacheIdx < 0)
         {
             for (int i = 0; i < slots.Count; i++)
             {
@@ -26,12 +26,12 @@ internal partial class Module1
             return;
         }
 
-        while (slots.Count <= p1)
+        while (slots.Count <= cacheIdx)
         {
             slots.Add(0);
         }
 
-        slots[p1]++;
+        slots[cacheIdx]++;
     }
 
     /// <summary>
