@@ -63,7 +63,7 @@ internal partial class Module1
                 // If becy yields 0, 1 or any negative value, nothing is invalidated and begf is
                 // never called. For example, a result of 1 returns early, and a result of 2
                 // invalidates cache 2.
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASCONNECTIONRULESETTINGSCATEGORIES, tempCacheIdx);
@@ -182,7 +182,7 @@ internal partial class Module1
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
                 // A resolved index below 2 ends the call without invalidating anything.
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASCONNECTIONRULESETTINGSCONFIGURATIONS, tempCacheIdx);
@@ -288,7 +288,7 @@ internal partial class Module1
             if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASCONNECTIONRULESETTINGSGENERAL, tempCacheIdx);
@@ -392,7 +392,7 @@ internal partial class Module1
             if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASCONNECTIONRULESETTINGSPROFILES, tempCacheIdx);
@@ -496,7 +496,7 @@ internal partial class Module1
             if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASCONNGEOMCOND, tempCacheIdx);
@@ -601,7 +601,7 @@ internal partial class Module1
             if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASCONNECTIONCONFIGURATION, tempCacheIdx);
@@ -671,7 +671,7 @@ internal partial class Module1
             if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASSTONGRATINGSERIES, tempCacheIdx);
@@ -776,7 +776,7 @@ internal partial class Module1
             if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASTYCONTYPE, tempCacheIdx);
@@ -880,7 +880,7 @@ internal partial class Module1
             if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASTYBEAM, tempCacheIdx);
@@ -985,7 +985,7 @@ internal partial class Module1
             if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASTYLATTICE, tempCacheIdx);
@@ -1089,7 +1089,7 @@ internal partial class Module1
             if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASTYBARSPACING, tempCacheIdx);
@@ -1198,7 +1198,7 @@ internal partial class Module1
             if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASTYBARTHICKNESS, tempCacheIdx);
@@ -1301,7 +1301,7 @@ internal partial class Module1
             if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASTYBARWIDTH, tempCacheIdx);
@@ -1400,7 +1400,7 @@ internal partial class Module1
             if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASBITMAPINDEX, tempCacheIdx);
@@ -1505,7 +1505,7 @@ internal partial class Module1
             if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASBITMAP, tempCacheIdx);
@@ -1610,7 +1610,7 @@ internal partial class Module1
             if (tempeType == DsnKind.DSN_PROFILE || tempeType == DsnKind.DSN_MATERIALS)
             {
                 tempCacheIdx = becy((int)GetDsnIndex(GetDsnManager()));
-                if (tempCacheIdx < 0x00000002) return;
+                if (tempCacheIdx < 2) return;
             }
         }
         begf(ASRepositoryProxyMan.eTables.ASBOM_DWGTOKEN, tempCacheIdx);
