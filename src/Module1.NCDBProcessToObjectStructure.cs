@@ -23,7 +23,7 @@ internal partial class Module1
 
     /// <summary>
     /// When cacheIdx is zero or positive, it is passed straight to begf. When it is negative, the
-    /// index is taken from the DSN manager, but only for master-database and remote DSN kinds. For
+    /// index is taken from the DSN manager, but only for profile and materials DSN kinds. For
     /// any other DSN kind, the negative value reaches begf unchanged.
     /// </summary>
     internal static unsafe void InvalidateNCDBProcessCache(int cacheIdx)
@@ -33,7 +33,7 @@ internal partial class Module1
         {
             DsnKind cfgDSN = GetDsnKind(GetDsnManager());
 
-            // Only these two DSN kinds remap the index. For example, cacheIdx -1 with a local kind
+            // Only these two DSN kinds remap the index. For example, cacheIdx -1 with another kind
             // calls begf(table_179, -1).
             if ((cfgDSN == DsnKind.DSN_PROFILE) || (cfgDSN == DsnKind.DSN_MATERIALS))
             {
@@ -172,7 +172,7 @@ internal partial class Module1
 
 
     /// <summary>
-    /// Same rule as the process cache: a negative index is resolved only for master or remote DSNs,
+    /// Same rule as the process cache: a negative index is resolved only for profile or materials DSNs,
     /// and a resolved index below 2 requests nothing. The target here is table_180.
     /// </summary>
     internal static unsafe void InvalidateNCDBProcessStepCache(int cacheIdx)
@@ -281,7 +281,7 @@ internal partial class Module1
 
 
     /// <summary>
-    /// A negative index resolves through the DSN manager for master or remote DSNs and is skipped
+    /// A negative index resolves through the DSN manager for profile or materials DSNs and is skipped
     /// below 2. The request goes to table_178.
     /// </summary>
     internal static unsafe void InvalidateNCDBStyleCache(int cacheIdx)

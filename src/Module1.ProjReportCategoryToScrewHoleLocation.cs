@@ -15,7 +15,7 @@ internal partial class Module1
 		// caller passes in.
 		if(cacheIdx < 0) {
 			DsnKind tmpDSN = GetDsnKind(GetDsnManager());
-			// Only the two ASBusiness database kinds get a fresh index from becy. For any other
+			// Only the profile and materials database kinds get a fresh index from becy. For any other
 			// kind a negative cacheIdx is passed on as it is.
 			if (tmpDSN == DsnKind.DSN_PROFILE || tmpDSN == DsnKind.DSN_MATERIALS) {
 				// The DSN manager is fetched a second time here rather than reused from the kind
