@@ -1,5 +1,3 @@
-using System;
-
 internal partial class Module1
 {
     /// <summary>
@@ -21,7 +19,7 @@ internal partial class Module1
     {
         // If either pointer is null, the result is -1, even when both are null. A null key
         // therefore never compares equal, and it sorts before anything it is compared with.
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return compareValues((AstString*)x1, (AstString*)x2);
         else
             return -1;
@@ -134,7 +132,7 @@ internal partial class Module1
     internal unsafe static int CompareDstvStaticB01Keys(void* x1, void* x2)
     {
         // A null on either side returns -1, so two nulls do not compare equal.
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return CompareIntsReversed((int*)x1, (int*)x2);
         else
             return -1;
@@ -219,7 +217,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareDstvStaticB02Keys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return CompareIntsReversed((int*)x1, (int*)x2);
         else
             return -1;
@@ -305,7 +303,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareDstvStaticB03Keys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return CompareIntsReversed((int*)x1, (int*)x2);
         else
             return -1;
@@ -389,7 +387,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareDstvStaticB04Keys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return CompareIntsReversed((int*)x1, (int*)x2);
         else
             return -1;
@@ -471,7 +469,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareExplodeObjectsKeys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return compareValues((AstString*)x1, (AstString*)x2);
         else
             return -1;
@@ -556,7 +554,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareExplodeProfileKeys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return CompareIntsReversed((int*)x1, (int*)x2);
         else
             return -1;
@@ -641,7 +639,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareExplodeSettingsKeys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return CompareIntsReversed((int*)x1, (int*)x2);
         else
             return -1;
@@ -711,7 +709,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareExtnamesKeys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return compareValues((AstString*)x1, (AstString*)x2);
         else
             return -1;
@@ -795,7 +793,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareFaceShapeKeys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return CompareIntsReversed((int*)x1, (int*)x2);
         else
             return -1;
@@ -876,7 +874,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareFootingDefaultKeys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return compareValues((AstString*)x1, (AstString*)x2);
         else
             return -1;
@@ -956,7 +954,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareFootingMaskKeys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return compareValues((AstString*)x1, (AstString*)x2);
         else
             return -1;
@@ -1040,7 +1038,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareGalvConfidenceKeys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return CompareIntsReversed((int*)x1, (int*)x2);
         else
             return -1;
@@ -1124,7 +1122,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareGalvConstructionKeys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return CompareIntsReversed((int*)x1, (int*)x2);
         else
             return -1;
@@ -1208,7 +1206,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareGalvDetailKeys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return CompareIntsReversed((int*)x1, (int*)x2);
         else
             return -1;
@@ -1292,7 +1290,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareGenericToken2Keys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return CompareIntsReversed((int*)x1, (int*)x2);
         else
             return -1;
@@ -1376,7 +1374,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CompareGenericTokenKeys(void* x1, void* x2)
     {
-        if ((IntPtr)x1 != IntPtr.Zero && (IntPtr)x2 != IntPtr.Zero)
+        if (x1 != null && x2 != null)
             return CompareIntsReversed((int*)x1, (int*)x2);
         else
             return -1;
