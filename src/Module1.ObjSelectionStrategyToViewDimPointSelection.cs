@@ -4,7 +4,7 @@ internal partial class Module1 {
 
   #region CacheAccessors
 
-  #region Cache :void IASRepository.DetObjSelectionStrategy()
+  #region DetObjSelectionStrategy
 
   /// <summary>
   /// Returns source itself and never reads target. No copy is made, so the caller gets back the
@@ -129,7 +129,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetOrdinateDimType()
+  #region DetOrdinateDimType
 
   /// <summary>
   /// Like the other PassThrough methods, this returns source unchanged and ignores target.
@@ -222,7 +222,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetOrdinatePosition()
+  #region DetOrdinatePosition
 
   internal unsafe static  StructDetOrdinatePositionMarshal*  PassThroughOrdinatePositionMarshal(StructDetOrdinatePositionMarshal* source, StructDetOrdinatePositionMarshal* target)
   {
@@ -301,7 +301,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetOrdinateReference()
+  #region DetOrdinateReference
 
   internal unsafe static  StructDetOrdinateReferenceMarshal*  PassThroughOrdinateReferenceMarshal(StructDetOrdinateReferenceMarshal* source, StructDetOrdinateReferenceMarshal* target)
   {
@@ -380,7 +380,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetProcessesSuiteDefinition(), DetProcessesSuiteKey()
+  #region DetProcessesSuiteDefinition, DetProcessesSuiteKey
 
   /// <summary>
   /// This region pairs two tables, a definition and a key, each with its own Marshal pass-through,
@@ -518,7 +518,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetProcessScales()
+  #region DetProcessScales
 
   /// <summary>
   /// The scales tables come as item and container Marshal pairs, both passed through unchanged.
@@ -598,7 +598,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetRequestLinearDirection()
+  #region DetRequestLinearDirection
 
   internal unsafe static  StructDetRequestLinearDirectionMarshal*  PassThroughRequestLinearDirectionMarshal(StructDetRequestLinearDirectionMarshal* source, StructDetRequestLinearDirectionMarshal* target)
   {
@@ -677,7 +677,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetRequestType()
+  #region DetRequestType
 
   internal unsafe static  StructDetRequestTypeMarshal*  PassThroughRequestTypeMarshal(StructDetRequestTypeMarshal* source, StructDetRequestTypeMarshal* target)
   {
@@ -756,7 +756,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetRole()
+  #region DetRole
 
   internal unsafe static  StructDetRoleMarshal*  PassThroughRoleMarshal(StructDetRoleMarshal* source, StructDetRoleMarshal* target)
   {
@@ -835,7 +835,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetRunningDimensionTextAlignment()
+  #region DetRunningDimensionTextAlignment
 
   internal unsafe static  StructDetRunningDimensionTextAlignmentMarshal*  PassThroughRunningDimensionTextAlignmentMarshal(StructDetRunningDimensionTextAlignmentMarshal* source, StructDetRunningDimensionTextAlignmentMarshal* target)
   {
@@ -914,7 +914,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetViewArrangeDirection()
+  #region DetViewArrangeDirection
 
   internal unsafe static  StructDetViewArrangeDirectionMarshal*  PassThroughViewArrangeDirectionMarshal(StructDetViewArrangeDirectionMarshal* source, StructDetViewArrangeDirectionMarshal* target)
   {
@@ -993,7 +993,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetViewArrangeStrategy()
+  #region DetViewArrangeStrategy
 
   internal unsafe static  StructDetViewArrangeStrategyMarshal*  PassThroughViewArrangeStrategyMarshal(StructDetViewArrangeStrategyMarshal* source, StructDetViewArrangeStrategyMarshal* target)
   {
@@ -1072,7 +1072,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetViewCompassLocation()
+  #region DetViewCompassLocation
 
   internal unsafe static  StructDetViewCompassLocationMarshal*  PassThroughViewCompassLocationMarshal(StructDetViewCompassLocationMarshal* source, StructDetViewCompassLocationMarshal* target)
   {
@@ -1151,7 +1151,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetViewDimGeomRestrictionBitmaps()
+  #region DetViewDimGeomRestrictionBitmaps
 
   internal unsafe static  StructDetViewDimGeomRestrictionBitmapsMarshal*  PassThroughViewDimGeomRestrictionBitmapsMarshal(StructDetViewDimGeomRestrictionBitmapsMarshal* source, StructDetViewDimGeomRestrictionBitmapsMarshal* target)
   {
@@ -1236,7 +1236,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetViewDimPointSelection()
+  #region DetViewDimPointSelection
 
   internal unsafe static  StructDetViewDimPointSelectionMarshal*  PassThroughViewDimPointSelectionMarshal(StructDetViewDimPointSelectionMarshal* source, StructDetViewDimPointSelectionMarshal* target)
   {
@@ -1315,7 +1315,7 @@ internal partial class Module1 {
     return 0;
   }
   #endregion
-  #region Cache :void IASRepository.DetViewDimPointtype()
+  #region DetViewDimPointtype
 
   /// <summary>
   /// Only the Marshal pass-throughs are declared for this table; both return source and ignore
