@@ -26,9 +26,9 @@ internal partial class Module1
             return;
         }
 
-        while (slots.Count <= cacheIdx)
+        if (slots.Count <= cacheIdx)
         {
-            slots.Add(0);
+            becw(table, cacheIdx + 1);
         }
 
         slots[cacheIdx]++;
